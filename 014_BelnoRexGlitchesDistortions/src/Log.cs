@@ -33,7 +33,7 @@ namespace BelnoRex.Glitches.Distortions
       // message.
       var arguments = stackalloc IntPtr[1];
       *arguments = IL2CPP.ManagedStringToIl2Cpp(message);
-      IL2CPP.il2cpp_runtime_invoke(BelnoRex.Glitches.Distortions.Log.NativeMethodInfoPtr_Info_Public_Static_Void_String_0, IntPtr.Zero, (void**) arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(BelnoRex.Glitches.Distortions.Log.NativeMethodInfoPtr_Info_Public_Static_Void_String_0, IntPtr.Zero, (void**) arguments, out exception);
       // Any exception raised on the native side comes back through exception and is rethrown here
       // as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,7 +46,7 @@ namespace BelnoRex.Glitches.Distortions
       var exception = IntPtr.Zero;
       var arguments = stackalloc IntPtr[1];
       *arguments = IL2CPP.ManagedStringToIl2Cpp(message);
-      IL2CPP.il2cpp_runtime_invoke(BelnoRex.Glitches.Distortions.Log.NativeMethodInfoPtr_Warning_Public_Static_Void_String_0, IntPtr.Zero, (void**) arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(BelnoRex.Glitches.Distortions.Log.NativeMethodInfoPtr_Warning_Public_Static_Void_String_0, IntPtr.Zero, (void**) arguments, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -57,7 +57,7 @@ namespace BelnoRex.Glitches.Distortions
       var exception = IntPtr.Zero;
       var arguments = stackalloc IntPtr[1];
       *arguments = IL2CPP.ManagedStringToIl2Cpp(message);
-      IL2CPP.il2cpp_runtime_invoke(BelnoRex.Glitches.Distortions.Log.NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**) arguments, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(BelnoRex.Glitches.Distortions.Log.NativeMethodInfoPtr_Error_Public_Static_Void_String_0, IntPtr.Zero, (void**) arguments, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -33,7 +33,7 @@ public class CameraUtilities : Il2CppSystem.Object
         // constructor on it with no arguments.
         nint exception = default(nint);
         void** args = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows any exception the native constructor reported.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -1,0 +1,10 @@
+// Stand-in for the game's System.Attribute.
+using System;
+
+namespace Il2CppSystem
+{
+    public class Attribute : Object
+    {
+        public Attribute(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for Unity.Mathematics.float2 (Unity Mathematics package): two floats, 8 bytes.
+namespace Unity.Mathematics
+{
+    public struct float2
+    {
+        public float x;
+        public float y;
+
+        public float2(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    }
+}

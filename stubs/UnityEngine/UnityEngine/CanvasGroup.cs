@@ -1,0 +1,16 @@
+// Stand-in for Unity's CanvasGroup (UI module): fades and blocks a UI subtree.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class CanvasGroup : Behaviour
+    {
+        public CanvasGroup(IntPtr pointer) : base(pointer) { }
+
+        public float alpha { get; set; } = 1f;
+
+        public bool interactable { get; set; } = true;
+
+        public bool blocksRaycasts { get; set; } = true;
+    }
+}
