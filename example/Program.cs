@@ -43,6 +43,9 @@ namespace Example
             int failed = 0;
             foreach (var (folder, name) in Parts)
                 failed += LoadPart(folder, name);
+            // Then, as BepInEx would, the plug-in is loaded; the host's events follow on standard input.
+            Session.Start();
+            Session.Run(Console.In);
             return failed == 0 ? 0 : 1;
         }
 

@@ -176,6 +176,25 @@ public partial class BasePlatformPrivilegeService<TUser> : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Abstract natively: the call is dispatched on the object's native class, so the platform
+	/// service's own check runs. Argument order and the null token rule are as in
+	/// CheckPrivilegesAsync.
+	/// </summary>
+	[CallerCount(0)]
+	public virtual unsafe Task<PrivilegeCheckResult> CheckPrivilegesInternalAsync(TUser localUser, global::Il2CppSystem.Collections.Generic.List<PlatformPrivilege> privilegesToQuery, CancellationToken token = null)
+	{
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)localUser);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(privilegesToQuery);
+		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckPrivilegesInternalAsync_Protected_Abstract_Virtual_New_Task_1_PrivilegeCheckResult_TUser_List_1_PlatformPrivilege_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		IntPtr intPtr3 = intPtr2;
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task<PrivilegeCheckResult>>(intPtr3);
+	}
+
+	/// <summary>
 	/// Allocates a new native object of the closed generic type and then runs its native
 	/// constructor on it.
 	/// </summary>

@@ -19,7 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// These are size-only placeholder structs with no declared fields. Their native class is found
 	/// by the nested type name, which includes the byte size.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size=341)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=341")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -29,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size=328)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=328")]
 	public struct ValueTypeNPrivateSealed0
 	{

@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 
 [Serializable]
-public class DebugConsolePreferences
+public class DebugConsolePreferences : Il2CppSystem.Object
 {
+    public DebugConsolePreferences() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugConsolePreferences>.NativeClassPtr)) { }
+    public DebugConsolePreferences(IntPtr pointer) : base(pointer) { }
+
     [Serializable]
     public class SavedPreference {
         public string m_commandName { get; set; } = null!;

@@ -129,7 +129,7 @@ namespace Pellatia.Platform.SaveGame.PC
                 System.IntPtr intPtr = default(System.IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
                 IntPtr* value = null; // no parameters
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_get_MaxFileLengthBytes_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_get_MaxFileLengthBytes_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 // A native exception is reported through the out pointer rather than thrown; this
                 // turns it into a managed exception before the return value is touched.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -148,7 +148,7 @@ namespace Pellatia.Platform.SaveGame.PC
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* value = null; // no parameters
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_get_FileLengthBytes_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_get_FileLengthBytes_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -167,7 +167,7 @@ namespace Pellatia.Platform.SaveGame.PC
             *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
             // A null metadata becomes a zero pointer and is passed to native code as null.
             intPtr3[1] = IL2CPP.Il2CppObjectBaseToPtr(metadata);
-            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_SaveGameErrorType_IUser_SaveMetaData_0, intPtr, (void**)intPtr3, ref intPtr2);
+            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Initialise_Public_Virtual_Final_New_SaveGameErrorType_IUser_SaveMetaData_0, intPtr, (void**)intPtr3, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // The error code comes back boxed; it is unboxed and read as the enum's underlying
             // value.
@@ -185,7 +185,7 @@ namespace Pellatia.Platform.SaveGame.PC
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
             // Void native method: the return value is ignored, only the exception pointer is
             // checked.
-            IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -200,7 +200,7 @@ namespace Pellatia.Platform.SaveGame.PC
             *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
             // Calls the method pointer directly, without virtual lookup, so a native override is
             // not dispatched here.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_PrepareUnmount_Public_Virtual_Final_New_SaveGameErrorType_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_PrepareUnmount_Public_Virtual_Final_New_SaveGameErrorType_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(SaveGameErrorType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -214,7 +214,7 @@ namespace Pellatia.Platform.SaveGame.PC
             // Single argument slot for the user; a null user is passed as a zero pointer.
             IntPtr* intPtr3 = stackalloc IntPtr[1];
             *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Unmount_Public_Virtual_Final_New_SaveGameErrorType_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Unmount_Public_Virtual_Final_New_SaveGameErrorType_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(SaveGameErrorType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -230,7 +230,7 @@ namespace Pellatia.Platform.SaveGame.PC
             // Unlike the other calls, this one resolves the virtual override on the actual native
             // object first, so a native subclass that overrides the path generator is honoured.
             // Calling the stored method pointer directly would always run this class's version.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PCSaveGameIO.NativeMethodInfoPtr_GenerateUserDirectoryPath_Protected_Virtual_New_String_IUser_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PCSaveGameIO.NativeMethodInfoPtr_GenerateUserDirectoryPath_Protected_Virtual_New_String_IUser_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -242,7 +242,7 @@ namespace Pellatia.Platform.SaveGame.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             // No arguments, so a null argument array is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_CloseFile_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_CloseFile_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Native bool is unboxed as a single byte; any non-zero byte counts as true, so only
             // byte 0 maps to false.
@@ -256,7 +256,7 @@ namespace Pellatia.Platform.SaveGame.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             // No arguments; the result is the native error code for the delete preparation.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_PrepareDelete_Public_Virtual_Final_New_SaveGameErrorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_PrepareDelete_Public_Virtual_Final_New_SaveGameErrorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(SaveGameErrorType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -273,7 +273,7 @@ namespace Pellatia.Platform.SaveGame.PC
             // The managed string is converted to a new native string for the call; a null name is
             // passed as a null native string.
             intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Delete_Public_Virtual_Final_New_SaveGameErrorType_IUser_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Delete_Public_Virtual_Final_New_SaveGameErrorType_IUser_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(SaveGameErrorType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -290,7 +290,7 @@ namespace Pellatia.Platform.SaveGame.PC
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(files);
             // Static method: the instance pointer is zero because there is no receiver, and the
             // static constructor must already have run so the method pointer is set.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_PrefixedFileExists_Private_Static_Boolean_String_Il2CppReferenceArray_1_FileInfo_0, (System.IntPtr)0, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_PrefixedFileExists_Private_Static_Boolean_String_Il2CppReferenceArray_1_FileInfo_0, (System.IntPtr)0, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
         }
@@ -304,7 +304,7 @@ namespace Pellatia.Platform.SaveGame.PC
             // Single argument slot holding the user's native pointer.
             IntPtr* intPtr3 = stackalloc IntPtr[1];
             *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_StartEnumerateSlots_Public_Virtual_Final_New_SaveGameErrorType_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_StartEnumerateSlots_Public_Virtual_Final_New_SaveGameErrorType_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(SaveGameErrorType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -316,7 +316,7 @@ namespace Pellatia.Platform.SaveGame.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             // No arguments; the native bool result is unboxed as one byte.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_IsBusy_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_IsBusy_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
         }
@@ -328,7 +328,7 @@ namespace Pellatia.Platform.SaveGame.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             // Void native call with no arguments; only a raised native exception is surfaced.
-            IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -338,7 +338,7 @@ namespace Pellatia.Platform.SaveGame.PC
             : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PCSaveGameIO>.NativeClassPtr))
         {
             System.IntPtr intPtr = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PCSaveGameIO.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             // A failing native constructor throws here, after the native object has already been
             // allocated.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

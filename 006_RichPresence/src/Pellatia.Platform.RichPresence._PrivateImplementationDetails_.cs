@@ -62,7 +62,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Opaque fixed-size blob type declared with explicit layout and no fields; only its registered
     /// native class pointer is set here.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size=629)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=629")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -74,7 +74,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size=898)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=898")]
     public struct ValueTypeNPrivateSealed1
     {

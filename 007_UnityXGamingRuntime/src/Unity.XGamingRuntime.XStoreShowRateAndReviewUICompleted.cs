@@ -72,7 +72,7 @@ public sealed class XStoreShowRateAndReviewUICompleted : global::Il2CppSystem.Mu
     /// <summary>
     /// Wraps a managed Action so native code can call it as this delegate type.
     /// </summary>
-    public static implicit operator XStoreShowRateAndReviewUICompleted(global::System.Action<int, XStoreRateAndReviewResult> a) => DelegateSupport.ConvertDelegate<XStoreShowRateAndReviewUICompleted>((global::System.Delegate)a);
+    public static implicit operator XStoreShowRateAndReviewUICompleted(global::System.Action<int, Interop.XStoreRateAndReviewResult> a) => DelegateSupport.ConvertDelegate<XStoreShowRateAndReviewUICompleted>((global::System.Delegate)a);
 
 
     public static XStoreShowRateAndReviewUICompleted operator +(XStoreShowRateAndReviewUICompleted a, XStoreShowRateAndReviewUICompleted b) => ((Il2CppObjectBase)Delegate.Combine((Delegate)a, (Delegate)b)).Cast<XStoreShowRateAndReviewUICompleted>();

@@ -68,7 +68,7 @@ public sealed class XAsyncProvider : Il2CppSystem.MulticastDelegate
     {
     }
 
-    public static implicit operator XAsyncProvider(Func<XAsyncOp, XAsyncProviderData, int> a)
+    public static implicit operator XAsyncProvider(Func<XAsyncOp, Interop.XAsyncProviderData, int> a)
     {
         // Wraps the managed Func in a native delegate of this type so native code can call it with
         // an op and its provider data and get back an int.

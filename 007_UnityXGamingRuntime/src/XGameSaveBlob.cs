@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 using Unity.XGamingRuntime;
 
 namespace Unity.XGamingRuntime
@@ -6,8 +7,15 @@ namespace Unity.XGamingRuntime
     /// <summary>
     /// Class containing runtime data for a save blob.
     /// </summary>
-    public class XGameSaveBlob
+    public class XGameSaveBlob : Il2CppSystem.Object
     {
+        static XGameSaveBlob()
+        {
+            Il2CppClassPointerStore<XGameSaveBlob>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Microsoft.GDK.dll", "Unity.XGamingRuntime", "XGameSaveBlob");
+        }
+
+        public XGameSaveBlob(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Gets or sets runtime information about the save blob.
         /// </summary>
@@ -20,6 +28,7 @@ namespace Unity.XGamingRuntime
 
         // Constructor for the interop conversion.
         internal XGameSaveBlob(Interop.XGameSaveBlobInterop interop)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XGameSaveBlob>.NativeClassPtr))
         {
             // Info is built first because its Size sets how many bytes are allocated and copied.
             this.Info = new XGameSaveBlobInfo(interop.info);

@@ -33,7 +33,7 @@ namespace Unity.XGamingRuntime
         public string Name
         {
             get => interop.name;
-            // Setting Name changes only the name field; Size keeps whatever dataSize the record
+            // Setting Name changes only the name field; Size keeps whatever size the record
             // already holds.
             set => interop.name = value;
         }
@@ -43,7 +43,7 @@ namespace Unity.XGamingRuntime
         /// </summary>
         public UInt32 Size
         {
-            get => interop.dataSize;
+            get => interop.size;
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Unity.XGamingRuntime
         /// Lets a managed Action be passed where the native delegate is expected; the conversion
         /// builds a native delegate wrapping it.
         /// </summary>
-        public static implicit operator XGameStreamingClientPropertiesChangedCallback(Action<IntPtr, XGameStreamingClientId, Il2CppStructArray<XGameStreamingClientProperty>> action)
+        public static implicit operator XGameStreamingClientPropertiesChangedCallback(Action<IntPtr, Interop.XGameStreamingClientId, Il2CppStructArray<XGameStreamingClientProperty>> action)
         {
             return DelegateSupport.ConvertDelegate<XGameStreamingClientPropertiesChangedCallback>(action);
         }

@@ -61,7 +61,7 @@ namespace Unity.XGamingRuntime
         /// <summary>
         /// Wraps a managed action so native code can invoke it as this callback type.
         /// </summary>
-        public unsafe static implicit operator XGameStreamingConnectionStateChangedCallback(Action<IntPtr, XGameStreamingClientId, XGameStreamingConnectionState> action) =>
+        public unsafe static implicit operator XGameStreamingConnectionStateChangedCallback(Action<IntPtr, Interop.XGameStreamingClientId, XGameStreamingConnectionState> action) =>
             DelegateSupport.ConvertDelegate<XGameStreamingConnectionStateChangedCallback>(action);
         /// <summary>
         /// Delegate.Combine returns the base delegate type, so the result is cast back to this

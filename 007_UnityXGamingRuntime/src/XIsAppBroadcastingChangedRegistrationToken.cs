@@ -19,7 +19,7 @@ namespace Unity.XGamingRuntime
         /// Returns a token value that can be used for unregistering the
         /// <see cref="XAppCaptureAddIsAppBroadcastingChangedHandler"/> callback.
         /// </summary>
-        public ulong Token { get { return interop.token; } }
+        public ulong Token { get { return interop.Token; } }
 
         /// <summary>
         /// Returns true if token value is valid.

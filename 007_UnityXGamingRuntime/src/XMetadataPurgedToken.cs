@@ -23,6 +23,6 @@ namespace Unity.XGamingRuntime
         /// <summary>
         /// A ulong that represents a unique identifier for the registered callback.
         /// </summary>
-        public ulong Token { get { return interop.token; } }
+        public ulong Token { get { return interop.Token; } }
     }
 }

@@ -28,7 +28,7 @@ namespace Unity.XGamingRuntime
         public bool EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             void* __2_native_method_ptr = (void*)NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0;
-            void* __2_native_method_info = *(void**)__2_native_method_ptr;
+            void* __2_native_method_info = __2_native_method_ptr;
 
             System.IntPtr __0_thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 

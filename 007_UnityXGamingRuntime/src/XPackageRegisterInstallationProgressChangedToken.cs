@@ -51,9 +51,7 @@ namespace Unity.XGamingRuntime
             get
             {
                 void* __2_native_method_ptr = (void*)NativeMethodInfoPtr_get_interop_Internal_get_XPackageRegisterInstallationProgressChangedToken_0;
-                // The stored handle points at the method info, so one dereference is needed to get
-                // the value the invoke call accepts.
-                void* __2_native_method_info = *(void**)__2_native_method_ptr;
+                void* __2_native_method_info = __2_native_method_ptr;
 
                 System.IntPtr __0_thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __1_exc = default;
@@ -75,7 +73,7 @@ namespace Unity.XGamingRuntime
             set
             {
                 void* __2_native_method_ptr = (void*)NativeMethodInfoPtr_set_interop_Private_set_Void_XPackageRegisterInstallationProgressChangedToken_0;
-                void* __2_native_method_info = *(void**)__2_native_method_ptr;
+                void* __2_native_method_info = __2_native_method_ptr;
                 
                 System.IntPtr __0_thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
@@ -103,7 +101,7 @@ namespace Unity.XGamingRuntime
             get
             {
                 void* __2_native_method_ptr = (void*)NativeMethodInfoPtr_get_Token_Public_get_UInt64_0;
-                void* __2_native_method_info = *(void**)__2_native_method_ptr;
+                void* __2_native_method_info = __2_native_method_ptr;
 
                 System.IntPtr __0_thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __1_exc = default;
@@ -130,7 +128,7 @@ namespace Unity.XGamingRuntime
             get
             {
                 void* __2_native_method_ptr = (void*)NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0;
-                void* __2_native_method_info = *(void**)__2_native_method_ptr;
+                void* __2_native_method_info = __2_native_method_ptr;
 
                 System.IntPtr __0_thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __1_exc = default;
@@ -150,7 +148,7 @@ namespace Unity.XGamingRuntime
         public void Dispose()
         {
             void* __2_native_method_ptr = (void*)NativeMethodInfoPtr_Dispose_Public_Void_0;
-            void* __2_native_method_info = *(void**)__2_native_method_ptr;
+            void* __2_native_method_info = __2_native_method_ptr;
 
             System.IntPtr __0_thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __1_exc = default;

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Unity.XGamingRuntime.Interop;
 
 namespace Unity.XGamingRuntime
@@ -7,10 +8,17 @@ namespace Unity.XGamingRuntime
     /// Read-only managed copy of a store product record; every member is set once in the
     /// constructor and has no setter.
     /// </summary>
-    public class XStoreProduct
+    public class XStoreProduct : Il2CppSystem.Object
     {
-       
+        static XStoreProduct()
+        {
+            Il2CppClassPointerStore<XStoreProduct>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Microsoft.GDK.dll", "Unity.XGamingRuntime", "XStoreProduct");
+        }
+
+        public XStoreProduct(IntPtr pointer) : base(pointer) { }
+
         internal unsafe XStoreProduct(ref XStoreProductInterop interop)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XStoreProduct>.NativeClassPtr))
         {
             InAppOfferToken = interop.InAppOfferToken;
             Language = interop.Language;

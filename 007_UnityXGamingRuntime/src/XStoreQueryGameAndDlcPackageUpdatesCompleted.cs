@@ -59,7 +59,7 @@ public sealed class XStoreQueryGameAndDlcPackageUpdatesCompleted : Il2CppSystem.
 	/// The array parameter must be the native reference array type, since native code cannot read a
 	/// managed array.
 	/// </summary>
-	public static implicit operator XStoreQueryGameAndDlcPackageUpdatesCompleted(Action<int, Il2CppReferenceArray<XStorePackageUpdate>> a)
+	public static implicit operator XStoreQueryGameAndDlcPackageUpdatesCompleted(Action<int, Il2CppReferenceArray<Interop.XStorePackageUpdate>> a)
 	{
 		return DelegateSupport.ConvertDelegate<XStoreQueryGameAndDlcPackageUpdatesCompleted>(a);
 	}

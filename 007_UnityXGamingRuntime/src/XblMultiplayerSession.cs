@@ -5,9 +5,11 @@ namespace Unity.XGamingRuntime
 {
     public sealed partial class XblMultiplayerSessionHandle : EquatableHandle
     {
+        public XblMultiplayerSessionHandle(IntPtr pointer) : base(pointer) { }
+
         public override bool IsInvalid => handle == IntPtr.Zero;
 
-        protected override bool ReleaseHandle()
+        public override bool ReleaseHandle()
         {
             XblInterop.XblMultiplayerSessionCloseHandle(handle);
             // Always reports success, since the close call gives back no result to check.

@@ -94,7 +94,7 @@ namespace RaindropFX
             *monoCallPtr = IL2CPP.ManagedStringToIl2Cpp(message);
             // Static methods are invoked with a zero instance pointer, and any native exception
             // comes back through exc instead of unwinding across the boundary.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrintLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrintLog_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptrs, out exc);
             // Rethrows a native exception as a managed one, so the call fails here rather than
             // returning silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -113,7 +113,7 @@ namespace RaindropFX
             // destination second.
             monoCallPtr++;
             *monoCallPtr = IL2CPP.Il2CppObjectBaseToPtr(dest);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderTextureToTexture2D_Public_Static_Void_RenderTexture_Texture2D_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderTextureToTexture2D_Public_Static_Void_RenderTexture_Texture2D_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -126,7 +126,7 @@ namespace RaindropFX
             // No arguments, so a null argument array is passed instead of an empty stack buffer.
             IntPtr* ptrs = null;
             var monoCallPtr = ((IntPtr*)ptrs);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewSize_Public_Static_Vector2Int_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewSize_Public_Static_Vector2Int_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the Vector2Int boxed, so the value is read by unboxing the
             // returned object pointer; a null result here would be dereferenced without a check.
@@ -142,7 +142,7 @@ namespace RaindropFX
             IntPtr* ptrs = stackalloc IntPtr[1];
             var monoCallPtr = ((IntPtr*)ptrs);
             *monoCallPtr = IL2CPP.Il2CppObjectBaseToPtr(input);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderTexToTex2D_Public_Static_Texture2D_RenderTexture_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderTexToTex2D_Public_Static_Texture2D_RenderTexture_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ptr;
             // A null native result maps to null, and any other pointer is resolved through the
@@ -161,7 +161,32 @@ namespace RaindropFX
             *monoCallPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
             monoCallPtr++;
             *monoCallPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RFX_ExecutePass_Public_Static_Void_RFX_CustomBlitter_PassData_RasterGraphContext_0, IntPtr.Zero, (void**)ptrs, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RFX_ExecutePass_Public_Static_Void_RFX_CustomBlitter_PassData_RasterGraphContext_0, IntPtr.Zero, (void**)ptrs, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe static void RFX_BlitPass(RenderGraph renderGraph, TextureHandle source, TextureHandle destination, Material material, string passName, int passIndex, Il2CppReferenceArray<RFX_CustomBlitter_TexBindInfo> additionalTextures)
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptrs = stackalloc IntPtr[7];
+            var monoCallPtr = ((IntPtr*)ptrs);
+            *monoCallPtr = IL2CPP.Il2CppObjectBaseToPtr(renderGraph);
+            monoCallPtr++;
+            *monoCallPtr = (IntPtr)(&source);
+            monoCallPtr++;
+            *monoCallPtr = (IntPtr)(&destination);
+            monoCallPtr++;
+            *monoCallPtr = IL2CPP.Il2CppObjectBaseToPtr(material);
+            monoCallPtr++;
+            *monoCallPtr = IL2CPP.ManagedStringToIl2Cpp(passName);
+            monoCallPtr++;
+            *monoCallPtr = (IntPtr)(&passIndex);
+            monoCallPtr++;
+            *monoCallPtr = IL2CPP.Il2CppObjectBaseToPtr(additionalTextures);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RFX_BlitPass_Public_Static_Void_RenderGraph_TextureHandle_TextureHandle_Material_String_Int32_Il2CppReferenceArray_1_RFX_CustomBlitter_TexBindInfo_0, IntPtr.Zero, (void**)ptrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -74,6 +74,7 @@ namespace RaindropFX
             temp = solver.temp3D;
             temp2 = solver.temp3D2;
             tempD = solver.temp3DD;
+            tempWip = solver.temp3DWip;
             wipDelta = solver.temp3DWipD;
             solver.wet.SetRW(true);
             wiper = new Wiper(Component.wiperBlade, null);

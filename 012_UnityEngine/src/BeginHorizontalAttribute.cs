@@ -69,6 +69,10 @@ namespace UnityEngine
 		{
 		}
 
+		public BeginHorizontalAttribute(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		///     Custom<see cref="BeginHorizontalAttribute"/> Constructor
 		/// </summary>

@@ -31,7 +31,7 @@ public class ClampAttribute : PropertyAttribute
             IntPtr intPtr2 = default(IntPtr);
             // Passing a null argument array is only valid because the native getter takes no
             // parameters; the float result comes back boxed.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinValue_Public_get_Single_0, intPtr, (void**)0, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinValue_Public_get_Single_0, intPtr, (void**)0, out intPtr2);
             // Must run before the unbox below, since a thrown native exception leaves no usable
             // return object to read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -47,7 +47,7 @@ public class ClampAttribute : PropertyAttribute
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxValue_Public_get_Single_0, intPtr, (void**)0, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxValue_Public_get_Single_0, intPtr, (void**)0, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }

@@ -37,7 +37,7 @@ namespace UnityEngine
 			// passed on as the default argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(relativePath);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DirectoryAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DirectoryAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Surfaces any native constructor exception as a managed throw, so a failed
 			// construction is never returned silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -51,7 +51,7 @@ namespace UnityEngine
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DirectoryAttribute.NativeMethodInfoPtr_get_RelativePath_Public_get_String_0, intPtr, (void**)0, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DirectoryAttribute.NativeMethodInfoPtr_get_RelativePath_Public_get_String_0, intPtr, (void**)0, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// Converts the native string to a managed copy; a null native string is returned
 				// as a null managed string.
@@ -67,7 +67,7 @@ namespace UnityEngine
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 				// Invokes the native private setter; the native return value is unused because the
 				// setter returns void.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DirectoryAttribute.NativeMethodInfoPtr_set_RelativePath_Private_set_Void_String_0, intPtr, (void**)ptr, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DirectoryAttribute.NativeMethodInfoPtr_set_RelativePath_Private_set_Void_String_0, intPtr, (void**)ptr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 		}

@@ -63,7 +63,7 @@ namespace UnityEngine
 				IntPtr intPtr2 = default(IntPtr);
 				// Style has a public getter only; the native setter resolved above is private and
 				// has no managed wrapper here.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_Style_Public_get_EnumStyle_0, intPtr, (void**)0, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_Style_Public_get_EnumStyle_0, intPtr, (void**)0, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// The boxed result is read back as the EnumStyle value type, so its managed layout
 				// has to match the native enum's size.
@@ -78,7 +78,7 @@ namespace UnityEngine
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_ButtonsSpacing_Public_get_Single_0, intPtr, (void**)0, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_ButtonsSpacing_Public_get_Single_0, intPtr, (void**)0, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// Boxed float result, read only after the exception check has passed.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -92,7 +92,7 @@ namespace UnityEngine
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_ButtonsHeight_Public_get_Single_0, intPtr, (void**)0, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_ButtonsHeight_Public_get_Single_0, intPtr, (void**)0, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
@@ -105,7 +105,7 @@ namespace UnityEngine
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = default(IntPtr);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_ButtonsWidth_Public_get_Single_0, intPtr, (void**)0, ref intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EnumFlagAttribute.NativeMethodInfoPtr_get_ButtonsWidth_Public_get_Single_0, intPtr, (void**)0, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}

@@ -24,4 +24,11 @@ public static class AchievementServiceExtensions
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_RegisterAsGameServiceAdapter_Public_Static_Void_IAchievementsService_IUserService_0;
+
+	static AchievementServiceExtensions()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AchievementServiceExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		AchievementServiceExtensions.NativeMethodInfoPtr_RegisterAsGameServiceAdapter_Public_Static_Void_IAchievementsService_IUserService_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663322);
+	}
 }

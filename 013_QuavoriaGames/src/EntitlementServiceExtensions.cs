@@ -18,6 +18,13 @@ public static class EntitlementServiceExtensions
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_RegisterAsGameServiceAdapter_Public_Static_Void_IEntitlementsService_IUserService_0;
 
+    static EntitlementServiceExtensions()
+    {
+        System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EntitlementServiceExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_RegisterAsGameServiceAdapter_Public_Static_Void_IEntitlementsService_IUserService_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663336);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 252913, XrefRangeEnd = 252931, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void RegisterAsGameServiceAdapter(this Pellatia.Platform.Entitlements.IEntitlementsService entitlementsService, Pellatia.Platform.UserService.IUserService userService)

@@ -27,9 +27,7 @@ public abstract class LocaleIdentProviderUtil : Il2CppSystem.Object
 		// Static call, so the instance argument is zero.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocaleByTag_Public_Static_LocaleIdentifier_String_0, IntPtr.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// LocaleIdentifier is built straight from the returned pointer, with no zero check. A zero
-		// result still yields a wrapper object.
-		return new LocaleIdentifier(intPtr2);
+		return (intPtr2 != IntPtr.Zero) ? new LocaleIdentifier(intPtr2) : null;
 	}
 
 	static LocaleIdentProviderUtil()

@@ -45,7 +45,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Stands for the nested native type named in the attribute. It is looked up under the outer
     /// class, so the outer class pointer must already be set.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 599)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=599")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -60,7 +60,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// The second nested native type, resolved the same way under the outer class.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 806)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=806")]
     public struct ValueTypeNPrivateSealed1
     {

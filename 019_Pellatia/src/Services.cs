@@ -85,11 +85,11 @@ namespace Pellatia
 			{
 				team17Services.Add(team17Service);
 			}
-			// Registering after Start runs OnStartup at once, but no profiler marker is created
+			// Registering after Start runs OnStartUp at once, but no profiler marker is created
 			// for it.
 			if (Services.HasStarted)
 			{
-				team17Service.OnStartup();
+				team17Service.OnStartUp();
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Pellatia
 			{
 				using (ServicesProfilerMarkers.ServiceStart.Auto())
 				{
-					service.OnStartup();
+					service.OnStartUp();
 				}
 			}
 		}
@@ -148,7 +148,7 @@ namespace Pellatia
 			{
 				using (ServicesProfilerMarkers.ServiceCleanup.Auto())
 				{
-					service.OnCleanup();
+					service.OnCleanUp();
 				}
 			}
 		}

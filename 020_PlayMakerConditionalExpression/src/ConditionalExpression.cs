@@ -65,7 +65,7 @@ public class ConditionalExpression : FsmStateAction
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ast_Public_get_CompiledAst_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ast_Public_get_CompiledAst_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Any exception thrown in native code is captured in this slot and rethrown here as a
 			// managed exception, so callers see native failures as ordinary exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -80,7 +80,7 @@ public class ConditionalExpression : FsmStateAction
 			nint exception = 0;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ast_Public_set_Void_CompiledAst_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Ast_Public_set_Void_CompiledAst_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -96,7 +96,7 @@ public class ConditionalExpression : FsmStateAction
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastErrorMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastErrorMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is converted into a new managed string on each read, so repeated
 			// reads do not return the same instance.
@@ -109,7 +109,7 @@ public class ConditionalExpression : FsmStateAction
 			nint exception = 0;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LastErrorMessage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LastErrorMessage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -121,7 +121,7 @@ public class ConditionalExpression : FsmStateAction
 		nint exception = 0;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayMaker_ConditionalExpression_IEvaluatorContext_GetVariable_Private_Virtual_Final_New_FsmVar_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayMaker_ConditionalExpression_IEvaluatorContext_GetVariable_Private_Virtual_Final_New_FsmVar_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<FsmVar>(intPtr);
 	}
@@ -133,7 +133,7 @@ public class ConditionalExpression : FsmStateAction
 		nint exception = 0;
 		// Reset, Awake, OnEnter and OnUpdate resolve the override through the object's virtual
 		// table first, so a native subclass's version runs instead of this class's method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -142,7 +142,7 @@ public class ConditionalExpression : FsmStateAction
 	public override unsafe void Awake()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -151,7 +151,7 @@ public class ConditionalExpression : FsmStateAction
 	public override unsafe void OnEnter()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -160,7 +160,7 @@ public class ConditionalExpression : FsmStateAction
 	public override unsafe void OnUpdate()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -171,7 +171,7 @@ public class ConditionalExpression : FsmStateAction
 		nint exception = 0;
 		// DoAction and CompileExpressionIfNeeded are invoked directly without virtual lookup,
 		// because they are not virtual on the native side.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -180,7 +180,7 @@ public class ConditionalExpression : FsmStateAction
 	public unsafe void CompileExpressionIfNeeded()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompileExpressionIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompileExpressionIfNeeded_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -190,7 +190,7 @@ public class ConditionalExpression : FsmStateAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConditionalExpression>.NativeClassPtr))
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -41,7 +41,7 @@ namespace PlayMaker.ConditionalExpression
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     IEvaluatorContext.NativeMethodInfoPtr_GetVariable_Public_Abstract_Virtual_New_FsmVar_String_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
             // A native exception comes back through ptr rather than being thrown, and is rethrown
             // here before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -23,7 +23,7 @@ namespace PlayMaker.ConditionalExpression
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
             // Nonzero only if the native constructor threw; the next line rethrows it as managed.
             IntPtr __exception_local = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, ref __exception_local);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 

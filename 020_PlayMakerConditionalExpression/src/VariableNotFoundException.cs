@@ -22,7 +22,7 @@ namespace PlayMaker.ConditionalExpression
             // what the native constructor receives.
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(variableName);
             IntPtr __exception_local = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, ref __exception_local);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out __exception_local);
             // A native throw inside the constructor surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }

@@ -215,7 +215,7 @@ namespace SolreVo
                         worldPos = mainCam.WorldToScreenPoint(t.transform.position);
                     }
 
-                    rawElements.Add(new Tuple<Vector2, string>(new Vector2(worldPos.x, worldPos.y), text));
+                    rawElements.Add(new Tuple<Vector2, string>(new Vector2(worldPos.x, worldPos.y), t.text));
                 }
             }
 
@@ -238,7 +238,7 @@ namespace SolreVo
                 var lines = element.Item2.Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string lineStr in lines)
                 {
-                    string cleanLine = lineStr.Trim();
+                    string cleanLine = CleanText(lineStr);
                     // Duplicates are dropped across the whole screen, so a repeated label is only
                     // kept at its first, topmost place.
                     if (!string.IsNullOrWhiteSpace(cleanLine) && !_reviewLines.Contains(cleanLine)) _reviewLines.Add(cleanLine);

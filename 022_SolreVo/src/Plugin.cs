@@ -46,7 +46,7 @@ namespace SolreVo
             _harmony = new Harmony(PluginGuid);
             // Patches are applied last, so HoverManager and Log are already in place when the
             // first hooked call arrives.
-            _harmony.PatchAll(typeof(Patches));
+            _harmony.PatchAll(typeof(Patches).Assembly);
 
             Log.LogInfo("All accessibility hooks and patches registered successfully.");
         }

@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's array types: native arrays (length at 24, elements from 32) behind managed views.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes;

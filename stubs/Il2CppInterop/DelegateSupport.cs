@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's DelegateSupport: a native delegate object that runs a managed delegate when invoked.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime

@@ -1,5 +1,6 @@
 // Stand-in for the game's native IL2CPP runtime: classes, objects, fields, strings, arrays, boxing, delegates and method calls.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,7 +22,8 @@ namespace Il2CppInterop.Runtime
 
         public const int ObjectHeaderSize = 16;
         public const int ArrayDataOffset = 32;
-        const int FieldStride = 128;
+        // A field whose type no proxy member shows gets this much room.
+        const int UnknownFieldSize = 64;
 
         internal sealed class ClassInfo
         {
@@ -30,7 +32,7 @@ namespace Il2CppInterop.Runtime
             public ClassInfo Outer, Base, ElementClass, GenericDefinition;
             public ClassInfo[] GenericArguments;
             public Type Managed;
-            public int OwnFields;
+            public int OwnSize;
             public bool BaseLinked;
             public override string ToString() => string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name;
         }
@@ -224,23 +226,51 @@ namespace Il2CppInterop.Runtime
             LinkBase(owner);
             lock (Gate)
             {
-                if (FieldsByName.TryGetValue((klass, name), out var found))
-                    return found.Handle;
+                // As the native lookup does, a field declared by a base class is found from the derived class.
+                for (var c = owner; c != null; c = c.Base)
+                    if (FieldsByName.TryGetValue((c.Handle, name), out var found))
+                        return found.Handle;
                 var info = new FieldInfo { Handle = NewHandle(), Owner = owner, Name = name };
-                info.Offset = ObjectHeaderSize + (FieldsBefore(owner.Base) + owner.OwnFields) * FieldStride;
-                owner.OwnFields++;
+                var size = (FieldSize(owner.Managed, name) + 7) & ~7;
+                info.Offset = ObjectHeaderSize + SizeBefore(owner.Base) + owner.OwnSize;
+                owner.OwnSize += size;
                 FieldsByName[(klass, name)] = info;
                 Fields[info.Handle] = info;
                 return info.Handle;
             }
         }
 
-        static int FieldsBefore(ClassInfo info)
+        static int SizeBefore(ClassInfo info)
         {
             int n = 0;
             for (; info != null; info = info.Base)
-                n += info.OwnFields;
+                n += info.OwnSize;
             return n;
+        }
+
+        /// <summary>
+        /// The room a field takes, from the type of the proxy member that reads it (named like the field): 8 for a reference, the
+        /// value's size for a value type, and a boxed value class's own fields for a value class held inline; static members none.
+        /// </summary>
+        static int FieldSize(Type managed, string name)
+        {
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            var property = managed?.GetProperty(name, all);
+            var field = property == null ? managed?.GetField(name, all) : null;
+            var type = property?.PropertyType ?? field?.FieldType;
+            if (type == null || type.IsGenericParameter || type.ContainsGenericParameters)
+                return UnknownFieldSize;
+            if ((property?.GetMethod ?? property?.SetMethod)?.IsStatic == true || field?.IsStatic == true)
+                return 0;
+            if (type.IsEnum)
+                type = Enum.GetUnderlyingType(type);
+            if (type == typeof(bool))
+                return 1;
+            if (type.IsValueType)
+                return (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null);
+            if (type.IsClass && IsValueClass(type) && ClassOf(ClassPointerOf(type)) is ClassInfo inline)
+                return ValueSize(inline);
+            return IntPtr.Size;
         }
 
         internal static uint FieldOffset(IntPtr field)
@@ -249,11 +279,22 @@ namespace Il2CppInterop.Runtime
                 return Fields.TryGetValue(field, out var info) ? (uint)info.Offset : ObjectHeaderSize;
         }
 
+        static bool IsValueClass(Type managed)
+        {
+            for (var t = managed; t != null; t = t.BaseType)
+                if (t.FullName == "Il2CppSystem.ValueType")
+                    return true;
+            return false;
+        }
+
         static int ValueSize(ClassInfo info)
         {
             var t = info?.Managed;
             if (t != null && t.IsValueType)
                 return Math.Max(1, (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null));
+            if (IsValueClass(info?.Managed))
+                lock (Gate)
+                    return SizeBefore(info);
             return 0;
         }
 
@@ -262,8 +303,8 @@ namespace Il2CppInterop.Runtime
             LinkBase(info);
             int size;
             lock (Gate)
-                size = ObjectHeaderSize + FieldsBefore(info) * FieldStride;
-            return Math.Max(size, ObjectHeaderSize + ValueSize(info)) + FieldStride;
+                size = ObjectHeaderSize + SizeBefore(info);
+            return Math.Max(size, ObjectHeaderSize + ValueSize(info)) + UnknownFieldSize;
         }
 
         internal static IntPtr Allocate(IntPtr klass, int size)
@@ -292,8 +333,6 @@ namespace Il2CppInterop.Runtime
             var info = ClassOf(klass);
             var obj = NewObject(klass);
             var size = ValueSize(info);
-            if (size == 0)
-                size = InstanceSize(info) - ObjectHeaderSize - FieldStride;
             if (data != IntPtr.Zero && size > 0)
                 Buffer.MemoryCopy((void*)data, (byte*)obj + ObjectHeaderSize, size, size);
             return obj;
@@ -483,8 +522,10 @@ namespace Il2CppInterop.Runtime
                 return ReadString((IntPtr)slot);
             if (typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(type))
                 return slot == null ? null : Il2CppObjectPool.Get(type, (IntPtr)slot);
+            if (type.IsEnum)
+                return Enum.ToObject(type, FromNative(Enum.GetUnderlyingType(type), slot));
             if (type.IsValueType)
-                return slot == null ? Activator.CreateInstance(type) : Marshal.PtrToStructure((IntPtr)slot, type);
+                return slot == null ? Activator.CreateInstance(type) : ReadValue(type, (IntPtr)slot);
             return null;
         }
 
@@ -499,13 +540,43 @@ namespace Il2CppInterop.Runtime
                 return o.Pointer;
             if (type.IsValueType)
             {
-                var klass = ClassForManaged(type);
-                var size = Marshal.SizeOf(type);
-                var obj = Allocate(klass, ObjectHeaderSize + size + 8);
-                Marshal.StructureToPtr(value, obj + ObjectHeaderSize, false);
+                var obj = Allocate(ClassForManaged(type), ObjectHeaderSize + 64 + (type.IsPrimitive || type.IsEnum ? 0 : Marshal.SizeOf(type)));
+                WriteValue(type, obj + ObjectHeaderSize, value);
                 return obj;
             }
             return IntPtr.Zero;
+        }
+
+        /// <summary>Reads a value of a managed value type as native memory holds it (bool is one byte, enums their underlying type).</summary>
+        static object ReadValue(Type type, IntPtr at)
+        {
+            if (type.IsEnum)
+                return Enum.ToObject(type, ReadValue(Enum.GetUnderlyingType(type), at));
+            if (type == typeof(bool))
+                return *(byte*)at != 0;
+            if (type == typeof(char))
+                return *(char*)at;
+            if (type == typeof(IntPtr))
+                return *(IntPtr*)at;
+            if (type == typeof(UIntPtr))
+                return *(UIntPtr*)at;
+            return Marshal.PtrToStructure(at, type);
+        }
+
+        static void WriteValue(Type type, IntPtr at, object value)
+        {
+            if (type.IsEnum)
+                WriteValue(Enum.GetUnderlyingType(type), at, Convert.ChangeType(value, Enum.GetUnderlyingType(type)));
+            else if (type == typeof(bool))
+                *(byte*)at = (bool)value ? (byte)1 : (byte)0;
+            else if (type == typeof(char))
+                *(char*)at = (char)value;
+            else if (type == typeof(IntPtr))
+                *(IntPtr*)at = (IntPtr)value;
+            else if (type == typeof(UIntPtr))
+                *(UIntPtr*)at = (UIntPtr)value;
+            else
+                Marshal.StructureToPtr(value, at, false);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using BelnoRex.Glitches.Distortions;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Tests.Support;
 using Xunit;
 

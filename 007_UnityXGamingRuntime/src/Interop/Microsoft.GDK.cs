@@ -55,7 +55,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		void** intPtr = (void**)null;
 		// The method is static, so the instance pointer is IntPtr.Zero. It takes no parameters, so
 		// a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppBroadcastIsAppBroadcasting_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppBroadcastIsAppBroadcasting_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, out exc);
 		// This check must run before the result is unboxed. If the call throws, the returned
 		// pointer holds no result, and this rethrows the captured IL2CPP exception as a managed
 		// one.
@@ -71,7 +71,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureEnableRecord_Internal_Static_Int32_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureEnableRecord_Internal_Static_Int32_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxing rule is the same here. The int result code from the native call goes back to
 		// the caller unchanged, with no success check in this wrapper.
@@ -84,7 +84,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureDisableRecord_Internal_Static_Int32_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureDisableRecord_Internal_Static_Int32_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -99,7 +99,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		// Reference-type arguments must be IL2CPP strings, so the managed string is converted
 		// before it goes into the slot.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureMetadataStopState_Internal_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureMetadataStopState_Internal_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -110,7 +110,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureMetadataStopAllStates_Internal_Static_Int32_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAppCaptureMetadataStopAllStates_Internal_Static_Int32_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -121,7 +121,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameRuntimeInitialize_Internal_Static_Int32_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameRuntimeInitialize_Internal_Static_Int32_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -136,7 +136,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		// wrapper is first turned into its IL2CPP object and then unboxed. The NotNull conversion
 		// means options must not be null.
 		ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(options));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameRuntimeInitializeWithOptions_Internal_Static_Int32_XGameRuntimeOptions_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameRuntimeInitializeWithOptions_Internal_Static_Int32_XGameRuntimeOptions_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -149,7 +149,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		void** intPtr = (void**)null;
 		// The method returns nothing, so the boxed result is never read. The exception check still
 		// has to run, or a failed uninitialize would go unnoticed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameRuntimeUninitialize_Internal_Static_Void_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameRuntimeUninitialize_Internal_Static_Void_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -159,7 +159,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingInitialize_Internal_Static_Int32_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingInitialize_Internal_Static_Int32_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -171,7 +171,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
 		// As with the runtime uninitialize, only the exception check matters here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingUninitialize_Internal_Static_Void_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingUninitialize_Internal_Static_Void_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -181,7 +181,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingIsStreaming_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingIsStreaming_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -192,7 +192,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingGetClientCount_Internal_Static_UInt32_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingGetClientCount_Internal_Static_UInt32_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -203,7 +203,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingHideTouchControls_Internal_Static_Void_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingHideTouchControls_Internal_Static_Void_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -216,7 +216,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		// The layout name is converted to an IL2CPP string the same way as the other string
 		// arguments.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(layout);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingShowTouchControlLayout_Internal_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingShowTouchControlLayout_Internal_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -226,7 +226,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingGetServerLocationNameSize_Internal_Static_UInt64_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XGameStreamingGetServerLocationNameSize_Internal_Static_UInt64_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The size is read as a full 64-bit value. Reading it through a narrower pointer type
 		// would take only part of it.
@@ -239,7 +239,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XPackageIsPackagedProcess_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XPackageIsPackagedProcess_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -253,7 +253,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		// The package name is passed as an IL2CPP string. The int result is a code rather than a
 		// success flag.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(packageName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XPackageUninstallUWPInstance_Internal_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XPackageUninstallUWPInstance_Internal_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -266,7 +266,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		// Unlike the UWP variant, this call reports its outcome as a bool, not a result code.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(packageIdentifier);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XPackageUninstallPackage_Internal_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XPackageUninstallPackage_Internal_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -280,7 +280,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		// The availability struct follows the same unboxing rule as the runtime options, and it
 		// must not be null.
 		ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(availability));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XStoreIsAvailabilityPurchasable_Internal_Static_Boolean_XStoreAvailability_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XStoreIsAvailabilityPurchasable_Internal_Static_Boolean_XStoreAvailability_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -291,7 +291,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XSystemGetDeviceType_Internal_Static_XSystemDeviceType_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XSystemGetDeviceType_Internal_Static_XSystemDeviceType_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum is read from the box through its own type, so the read uses its underlying
 		// width.
@@ -304,7 +304,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XSystemGetRuntimeInfo_Internal_Static_XSystemRuntimeInfo_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XSystemGetRuntimeInfo_Internal_Static_XSystemRuntimeInfo_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The struct is copied out of the boxed result. Its managed layout must therefore match
 		// the IL2CPP layout field for field.
@@ -317,7 +317,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XThreadAssertNotTimeSensitive_Internal_Static_Void_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XThreadAssertNotTimeSensitive_Internal_Static_Void_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -327,7 +327,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = (void**)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XThreadIsTimeSensitive_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XThreadIsTimeSensitive_Internal_Static_Boolean_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -341,7 +341,7 @@ public partial class NativeMethods : Il2CppSystem.Object
 		void** p = null;
 		// The chained constructor only allocates the IL2CPP object. This call then runs the IL2CPP
 		// constructor on it, so its field setup is done before the wrapper is used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), p, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), p, out exc);
 		// If the IL2CPP constructor throws, the exception surfaces here. The object has already
 		// been allocated by then.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

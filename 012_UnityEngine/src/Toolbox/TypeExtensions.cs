@@ -12,14 +12,22 @@ namespace Toolbox
     public static class TypeExtensions
     {
         /// <summary>
-        /// These handles start at zero and nothing shown assigns them; every invoke below passes
-        /// them straight to the runtime, so they must be filled before any extension method is
-        /// called.
+        /// Resolved in the static constructor below; a static class cannot be the key of
+        /// Il2CppClassPointerStore, so its class is looked up by name there.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_IsSubclassOfGenericDefinition_Public_Static_Boolean_Type_Type_0;
         private static readonly nint NativeMethodInfoPtr_IsAssignableFromGenericDefinition_Public_Static_Boolean_Type_Type_0;
         private static readonly nint NativeMethodInfoPtr_GetAllChildClasses_Public_Static_List_1_Type_Type_Boolean_Boolean_0;
         private static readonly nint NativeMethodInfoPtr_GetEnumeratedType_Public_Static_Type_Type_0;
+
+        static TypeExtensions()
+        {
+            nint classPtr = IL2CPP.GetIl2CppClass("Toolbox.dll", "Toolbox", "TypeExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_IsSubclassOfGenericDefinition_Public_Static_Boolean_Type_Type_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663725);
+            NativeMethodInfoPtr_IsAssignableFromGenericDefinition_Public_Static_Boolean_Type_Type_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663726);
+            NativeMethodInfoPtr_GetEnumeratedType_Public_Static_Type_Type_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663728);
+        }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1170520, XrefRangeEnd = 1170533, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -77,6 +85,16 @@ namespace Toolbox
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr_FirstFilter_Internal_Boolean_Type_0;
             private static readonly nint NativeMethodInfoPtr_SecondFilter_Internal_Boolean_Type_0;
+
+            static GetAllChildClassesClosure()
+            {
+                Il2CppClassPointerStore<GetAllChildClassesClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Toolbox.dll", "Toolbox", "TypeExtensions"), "<>c__DisplayClass2_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetAllChildClassesClosure>.NativeClassPtr);
+                NativeFieldInfoPtr_baseType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetAllChildClassesClosure>.NativeClassPtr, "baseType");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetAllChildClassesClosure>.NativeClassPtr, 100663729);
+                NativeMethodInfoPtr_FirstFilter_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetAllChildClassesClosure>.NativeClassPtr, 100663730);
+                NativeMethodInfoPtr_SecondFilter_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetAllChildClassesClosure>.NativeClassPtr, 100663731);
+            }
 
             [CallerCount(2649)]
             [CachedScanResults(RefRangeStart = 195, RefRangeEnd = 2844, XrefRangeStart = 195, XrefRangeEnd = 2844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -12,16 +12,7 @@ public class BinaryExpressionNode : ExpressionNode
 
 	public override VariableType Type => VariableType.Bool;
 
-	public Node Left
-	{
-		get
-		{
-			// Left is not the constructor argument: it comes from Operator.Precedence, and when
-			// that yields null the right operand stands in, so both sides can be the same node.
-			Node val = Operator.Precedence(out bool _, out bool _);
-			return (val == null) ? Right : val;
-		}
-	}
+	public Node Left { get; private set; }
 
 	public override bool ToBoolean()
 	{
@@ -117,6 +108,7 @@ public class BinaryExpressionNode : ExpressionNode
 		: base(left)
 	{
 		Operator = @operator;
+		Left = left;
 		Right = right;
 	}
 }

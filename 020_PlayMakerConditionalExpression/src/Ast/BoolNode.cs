@@ -34,7 +34,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
                 IntPtr* args = null;
                 // Non-virtual invoke: the getter is called directly by its method pointer, so a
                 // native subclass override of Value would not be dispatched here.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
                 // A native exception comes back through exc rather than unwinding; this rethrows
                 // it as a managed exception before the result pointer is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
                 IntPtr* args = null;
                 // Resolved through the object's virtual table at call time, so a native subclass
                 // gets its own Type implementation rather than this class's.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Type_Public_Virtual_get_VariableType_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Type_Public_Virtual_get_VariableType_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(VariableType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -66,7 +66,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IntPtr* args = null;
             // Virtual dispatch like Type; the conversion rule itself lives in the native method,
             // not in this wrapper.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToBoolean_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToBoolean_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -76,7 +76,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = (IntPtr)0;
             IntPtr* args = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToFloat_Public_Virtual_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToFloat_Public_Virtual_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -86,7 +86,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = (IntPtr)0;
             IntPtr* args = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToInt_Public_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToInt_Public_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -99,7 +99,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IntPtr* args = null;
             // The result is a native string reference, converted to a managed string after the
             // exception check.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }

@@ -33,7 +33,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
                 IntPtr* args = null;
                 // Called by method pointer without virtual lookup, so only the base FloatNode
                 // getter ever runs here.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
                 // Turns a native exception reported through exc into a managed throw; the unbox
                 // below is reached only on success.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
                 IntPtr* args = null;
                 // Dispatched through the object's virtual table so the runtime type's
                 // implementation answers.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Type_Public_Virtual_get_VariableType_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Type_Public_Virtual_get_VariableType_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(VariableType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -64,7 +64,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IntPtr* args = null;
             // The native method decides how a number maps to true or false; nothing is computed on
             // the managed side.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToBoolean_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToBoolean_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -74,7 +74,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = (IntPtr)0;
             IntPtr* args = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToFloat_Public_Virtual_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToFloat_Public_Virtual_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -86,7 +86,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IntPtr* args = null;
             // Conversion to int, including rounding or truncation, happens entirely in native
             // code.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToInt_Public_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToInt_Public_Virtual_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -99,7 +99,7 @@ namespace PlayMaker.ConditionalExpression.Ast {
             IntPtr* args = null;
             // Returns the native string reference; the managed string is built only after the
             // exception check passes.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }

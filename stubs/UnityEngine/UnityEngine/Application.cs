@@ -9,5 +9,8 @@ namespace UnityEngine
 
         /// <summary>True in a running player; the host may set it.</summary>
         public static bool isPlaying { get; set; } = true;
+
+        /// <summary>The frame rate the game asks for; kept as set (-1: the platform's default).</summary>
+        public static int targetFrameRate { get; set; } = -1;
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
@@ -110,15 +111,8 @@ namespace UnityEngine
 
         internal static void RemoveRoot(GameObject go) => roots.Remove(go);
 
-        /// <summary>A native array of objects (made by length, then filled).</summary>
-        internal static Il2CppReferenceArray<T> Array<T>(IEnumerable<T> items) where T : Object
-        {
-            var list = items.ToList();
-            var array = new Il2CppReferenceArray<T>((long)list.Count);
-            for (int i = 0; i < list.Count; i++)
-                array[i] = list[i];
-            return array;
-        }
+        /// <summary>A native array of objects.</summary>
+        internal static Il2CppReferenceArray<T> Array<T>(IEnumerable<T> items) where T : Object => new Il2CppReferenceArray<T>(items.ToArray());
 
         /// <summary>Every live object of a type, inactive ones too, in creation order.</summary>
         internal static IEnumerable<T> All<T>() where T : Object => objects.OfType<T>().Where(o => !o.destroyed).ToList();
@@ -145,7 +139,10 @@ namespace UnityEngine
         /// <summary>Makes a component of type T on a GameObject; a RectTransform takes the place of the plain Transform.</summary>
         internal static T AddComponent<T>(GameObject go) where T : Component
         {
-            var component = Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            // A managed script with no (IntPtr) constructor is made as managed code makes it.
+            var component = typeof(T).GetConstructor(new[] { typeof(IntPtr) }) == null && typeof(T).GetConstructor(Type.EmptyTypes) != null
+                ? Activator.CreateInstance<T>()
+                : Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
             component.owner = go;
             Register(component);
             if (component is Transform transform)
@@ -186,10 +183,12 @@ namespace UnityEngine
             {
                 foreach (var child in go.transform.children.ToArray())
                     Destroy(child.gameObject);
+                if (go.transform.parentTransform != null)
+                    go.transform.parentTransform.children.Remove(go.transform);
+                go.transform.parentTransform = null;
+                RemoveRoot(go);
                 foreach (var c in go.components.ToArray())
                     Destroy(c);
-                go.transform.SetParent(null, true);
-                RemoveRoot(go);
             }
             else if (o is Component c)
             {

@@ -41,6 +41,14 @@ namespace UnityEngine
         /// <summary>Position relative to the parent.</summary>
         public Vector3 localPosition { get; set; }
 
+        /// <summary>Rotation relative to the parent.</summary>
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+
+        /// <summary>Turns by Euler angles in degrees about the transform's own axes.</summary>
+        public void Rotate(Vector3 eulers) => localRotation = localRotation * Quaternion.Euler(eulers);
+
+        public void Rotate(float xAngle, float yAngle, float zAngle) => Rotate(new Vector3(xAngle, yAngle, zAngle));
+
         /// <summary>World position: the parent's position plus the local position (rotation and scale are not applied).</summary>
         public Vector3 position
         {

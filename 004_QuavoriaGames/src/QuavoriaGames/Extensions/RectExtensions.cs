@@ -69,4 +69,24 @@ public static partial class RectExtensions
 	{
 		return RectExtensions.FitPoints(rect, new Il2CppStructArray<Vector3>(points));
 	}
+
+	public unsafe static Rect FitPoints(Rect rect, Il2CppStructArray<Vector3> points)
+	{
+		// The rect goes by pointer to its value, the array as its native object pointer.
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&rect);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(points);
+		IntPtr exc;
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(RectExtensions.NativeMethodInfoPtr_FitPoints_Public_Static_Rect_Rect_Il2CppStructArray_1_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Rect*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+	}
+
+	static RectExtensions()
+	{
+		// A static class cannot be a type argument, so its class pointer is kept locally.
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("PlayMaker.dll", "QuavoriaGames.Extensions", "RectExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		RectExtensions.NativeMethodInfoPtr_FitPoints_Public_Static_Rect_Rect_Il2CppStructArray_1_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664170);
+	}
 }

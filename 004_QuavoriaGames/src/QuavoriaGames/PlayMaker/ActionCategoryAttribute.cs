@@ -44,7 +44,7 @@ public sealed class ActionCategoryAttribute : Il2CppSystem.Attribute
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetCategoryMethod, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetCategoryMethod, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -80,7 +80,7 @@ public sealed class ActionCategoryAttribute : Il2CppSystem.Attribute
         IntPtr exception = IntPtr.Zero;
         // Runs the native string constructor on the freshly allocated object; native exceptions
         // are rethrown on the next line.
-        IL2CPP.il2cpp_runtime_invoke(StringConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(StringConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

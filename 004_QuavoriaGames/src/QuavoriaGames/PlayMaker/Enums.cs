@@ -86,6 +86,37 @@ namespace QuavoriaGames.PlayMaker
     }
 
     public enum None { None }
+
+    /// <summary>
+    /// The type of an FSM variable. Read raw with the int layout; only the members the tree names
+    /// are listed.
+    /// </summary>
+    public enum VariableType
+    {
+        Float,
+        Bool,
+        Object,
+        Color,
+        Quaternion,
+        Rect,
+        Vector2,
+        Vector3
+    }
+
+    /// <summary>
+    /// How the editor shows an action field. Only the member the tree names is listed.
+    /// </summary>
+    public enum UIHint
+    {
+        Variable
+    }
+
+    /// <summary>
+    /// The kind of an FSM log entry. Read raw with the int layout; no member is named.
+    /// </summary>
+    public enum FsmLogType
+    {
+    }
 }
 
 namespace QuavoriaGames

@@ -92,7 +92,7 @@ namespace QuavoriaGames.PlayMaker
 			nint local = default(nint);
 			// The chained constructor only allocates the native object; this call runs the native
 			// parameterless constructor on it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 			// Turns a native exception into a managed one, so a failed constructor throws instead
 			// of leaving a half-built object.
 			Il2CppException.RaiseExceptionIfNecessary(local);
@@ -110,7 +110,7 @@ namespace QuavoriaGames.PlayMaker
 			{
 				IL2CPP.ManagedStringToIl2Cpp(name)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), ref local);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 		}
 
@@ -126,7 +126,7 @@ namespace QuavoriaGames.PlayMaker
 			{
 				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FsmFloat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), ref local);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FsmFloat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 		}
 
@@ -151,7 +151,7 @@ namespace QuavoriaGames.PlayMaker
 				// the invoke is prepared.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				nint local = default(nint);
-				nint source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+				nint source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 				Il2CppException.RaiseExceptionIfNecessary(local);
 				// Il2cpp_runtime_invoke returns a boxed object even for a value-type result, so
 				// the float is read by unboxing that pointer, not from the pointer itself.
@@ -186,7 +186,7 @@ namespace QuavoriaGames.PlayMaker
 				nint local = default(nint);
 				// The method is resolved against the object's own class before invoking, so an
 				// override in a native subclass is the one that runs.
-				nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_RawValue_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+				nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_RawValue_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 				Il2CppException.RaiseExceptionIfNecessary(local);
 				nint intPtr = source;
 				// A zero result maps to null; any other pointer goes through the object pool,
@@ -206,7 +206,7 @@ namespace QuavoriaGames.PlayMaker
 				// rather than this wrapper throwing.
 				nint source = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
 				reference = source;
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_RawValue_Public_Virtual_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), ref local);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_set_RawValue_Public_Virtual_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), out local);
 				Il2CppException.RaiseExceptionIfNecessary(local);
 			}
 		}
@@ -219,7 +219,7 @@ namespace QuavoriaGames.PlayMaker
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				nint local = default(nint);
-				nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_VariableType_Public_Virtual_get_VariableType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+				nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_VariableType_Public_Virtual_get_VariableType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 				Il2CppException.RaiseExceptionIfNecessary(local);
 				// The enum result is unboxed from its native representation into the managed
 				// VariableType.
@@ -242,7 +242,7 @@ namespace QuavoriaGames.PlayMaker
 			// as a zero pointer.
 			nint source = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
 			reference = source;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SafeAssign_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), ref local);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SafeAssign_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span2)), out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 		}
 
@@ -252,7 +252,7 @@ namespace QuavoriaGames.PlayMaker
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint local = default(nint);
-			nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clone_Public_Virtual_NamedVariable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+			nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clone_Public_Virtual_NamedVariable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 			nint intPtr = source;
 			// The native clone is wrapped as NamedVariable; a caller needing FsmFloat must cast
@@ -266,7 +266,7 @@ namespace QuavoriaGames.PlayMaker
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint local = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 			// The native string is copied into a managed string on return.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -278,7 +278,7 @@ namespace QuavoriaGames.PlayMaker
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint local = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DebugString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DebugString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -288,7 +288,7 @@ namespace QuavoriaGames.PlayMaker
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint local = default(nint);
-			nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToInt_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+			nint source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToInt_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 			// The integer result arrives boxed like any value-type return and is unboxed here; the
 			// conversion rule belongs to the native method.
@@ -301,7 +301,7 @@ namespace QuavoriaGames.PlayMaker
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint local = default(nint);
 			// Only the native method runs; no managed state is reset here.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref local);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out local);
 			Il2CppException.RaiseExceptionIfNecessary(local);
 		}
 	}

@@ -71,6 +71,13 @@ public class FsmInt : NamedVariable
 			// which is read by value.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* intPtr = stackalloc IntPtr[1] { (IntPtr)(&value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public override unsafe Il2CppSystem.Object RawValue

@@ -11,7 +11,7 @@ namespace QuavoriaGames.PlayMaker;
 public class FsmOwnerDefault : Il2CppSystem.Object
 {
     /// <summary>
-    /// Reads the option through the native getter rather than the raw field.
+    /// Reads and writes the option through the native accessors rather than the raw field.
     /// </summary>
     public unsafe OwnerDefaultOption OwnerOption
     {
@@ -29,6 +29,15 @@ public class FsmOwnerDefault : Il2CppSystem.Object
             // The invoke returns the enum boxed as a native object, so it is unboxed and read as
             // the raw enum value.
             return *(OwnerDefaultOption*)((void*)IL2CPP.il2cpp_object_unbox(num));
+        }
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(FsmOwnerDefault.NativeMethodInfoPtr_set_OwnerOption_Public_set_Void_OwnerDefaultOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
 
@@ -123,7 +132,7 @@ public class FsmOwnerDefault : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Direct field access; unlike OwnerOption this also allows setting the option.
+    /// Direct field access, bypassing the native OwnerOption accessors.
     /// </summary>
     public unsafe OwnerDefaultOption ownerOption
     {

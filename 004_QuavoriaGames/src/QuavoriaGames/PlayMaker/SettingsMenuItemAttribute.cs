@@ -46,7 +46,7 @@ public sealed class SettingsMenuItemAttribute : Il2CppSystem.Attribute
             IntPtr exception = IntPtr.Zero;
             // The native getter returns a string handle; it goes through managed conversion only
             // after any native exception has been rethrown.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMenuItemMethod, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMenuItemMethod, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -58,7 +58,7 @@ public sealed class SettingsMenuItemAttribute : Il2CppSystem.Attribute
             // takes a native string pointer, not a managed one.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SetMenuItemMethod, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SetMenuItemMethod, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -74,7 +74,7 @@ public sealed class SettingsMenuItemAttribute : Il2CppSystem.Attribute
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(menuItem);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A failure in the native constructor surfaces here as a managed exception after the
         // object has been allocated.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -140,7 +140,7 @@ public sealed class PreviewFieldAttribute : Il2CppSystem.Attribute
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMethodNameMethod, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMethodNameMethod, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -150,7 +150,7 @@ public sealed class PreviewFieldAttribute : Il2CppSystem.Attribute
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SetMethodNameMethod, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SetMethodNameMethod, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -161,7 +161,7 @@ public sealed class PreviewFieldAttribute : Il2CppSystem.Attribute
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(methodName);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -215,7 +215,7 @@ public sealed class SettingsMenuItemStateAttribute : Il2CppSystem.Attribute
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMenuItemMethod, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMenuItemMethod, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -225,7 +225,7 @@ public sealed class SettingsMenuItemStateAttribute : Il2CppSystem.Attribute
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SetMenuItemMethod, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SetMenuItemMethod, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -236,7 +236,7 @@ public sealed class SettingsMenuItemStateAttribute : Il2CppSystem.Attribute
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(menuItem);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

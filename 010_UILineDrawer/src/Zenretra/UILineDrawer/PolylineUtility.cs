@@ -44,7 +44,7 @@ public abstract class PolylineUtility : Il2CppSystem.Object
         // a pointer to its value instead.
         constructCallerArguments[0] = IL2CPP.Il2CppObjectBaseToPtr(points);
         constructCallerArguments[1] = IL2CPP.Il2CppObjectBaseToPtr(cumulativeLengths);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildLengthCache_Public_Static_Single_List_1_float2_List_1_Single_0, IntPtr.Zero, (void**)constructCallerArguments, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildLengthCache_Public_Static_Single_List_1_float2_List_1_Single_0, IntPtr.Zero, (void**)constructCallerArguments, out intPtr);
         // This has to be checked before unboxing, because after a native exception the result
         // pointer can't be used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

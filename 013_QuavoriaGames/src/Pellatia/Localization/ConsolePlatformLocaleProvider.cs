@@ -43,7 +43,7 @@ public class ConsolePlatformLocaleProvider : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The pointer returned by the native call is wrapped as the LocaleIdentifier handed back
 		// to the caller.
-		return new LocaleIdentifier(intPtr2);
+		return (intPtr2 != IntPtr.Zero) ? new LocaleIdentifier(intPtr2) : null;
 	}
 
 	[CallerCount(2649)]

@@ -68,7 +68,7 @@ public sealed class ApplicationStatusChangedEvent : Il2CppSystem.MulticastDelega
 	{
 		// Combine on the native side gives a base Delegate, so the result has to be cast back to
 		// this type.
-		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<ApplicationStatusChangedEvent>();
+		return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b))?.Cast<ApplicationStatusChangedEvent>();
 	}
 
 	public static ApplicationStatusChangedEvent operator -(ApplicationStatusChangedEvent a, ApplicationStatusChangedEvent b)

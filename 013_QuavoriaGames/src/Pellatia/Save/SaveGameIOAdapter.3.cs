@@ -16,10 +16,35 @@ namespace Pellatia.Save
 {
 	public partial class SaveGameIOAdapter : Il2CppSystem.Object
 	{
+		[ObfuscatedName("Pellatia.Save.SaveGameIOAdapter+<>c__DisplayClass22_0")]
 		public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass22_0()
+			{
+				Il2CppClassPointerStore<SaveGameIOAdapter.__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SaveGameIOAdapter>.NativeClassPtr, "<>c__DisplayClass22_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameIOAdapter.__c__DisplayClass22_0>.NativeClassPtr);
+			}
+
+			public __c__DisplayClass22_0(nint pointer) : base(pointer)
+			{
+			}
+
+			[ObfuscatedName("Pellatia.Save.SaveGameIOAdapter+<>c__DisplayClass22_0+<<ClearDataForProfile>b__0>d")]
 			public sealed partial class __ClearDataForProfile_b__0_d : Il2CppSystem.ValueType
 			{
+				private static readonly nint NativeFieldInfoPtr__i_5__2;
+
+				static __ClearDataForProfile_b__0_d()
+				{
+					Il2CppClassPointerStore<__ClearDataForProfile_b__0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SaveGameIOAdapter.__c__DisplayClass22_0>.NativeClassPtr, "<<ClearDataForProfile>b__0>d");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__ClearDataForProfile_b__0_d>.NativeClassPtr);
+					NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__ClearDataForProfile_b__0_d>.NativeClassPtr, "<i>5__2");
+				}
+
+				public __ClearDataForProfile_b__0_d(nint pointer) : base(pointer)
+				{
+				}
+
 				public unsafe int _i_5__2
 				{
 					get

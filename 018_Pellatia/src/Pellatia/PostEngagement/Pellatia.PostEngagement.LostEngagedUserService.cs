@@ -43,7 +43,7 @@ namespace Pellatia.PostEngagement
 			IntPtr intPtr = default(IntPtr);
 			// Calls the method pointer directly with no virtual lookup. The native method is
 			// final, so no override can be skipped.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Pellatia.PostEngagement.LostEngagedUserService.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Pellatia.PostEngagement.LostEngagedUserService.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -52,7 +52,7 @@ namespace Pellatia.PostEngagement
 		public unsafe virtual void OnCleanUp() {
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Pellatia.PostEngagement.LostEngagedUserService.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Pellatia.PostEngagement.LostEngagedUserService.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -66,7 +66,7 @@ namespace Pellatia.PostEngagement
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor runs only after the base wrapper has taken the pointer, so
 			// Il2CppObjectBaseToPtrNotNull(this) is valid here.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Pellatia.PostEngagement.LostEngagedUserService.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Pellatia.PostEngagement.LostEngagedUserService.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

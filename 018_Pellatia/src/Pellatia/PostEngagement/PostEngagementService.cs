@@ -25,7 +25,7 @@ namespace Pellatia.PostEngagement
                 // Every call follows the same pattern: the first NotNull call throws on a released
                 // wrapper before anything native runs, the runtime fills intPtr with any managed
                 // exception, and RaiseExceptionIfNecessary rethrows it before the result is used.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_get_IsPostEngagement_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_get_IsPostEngagement_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime returns the bool boxed; unboxing yields a pointer to the value,
                 // which is read once and not kept.
@@ -43,7 +43,7 @@ namespace Pellatia.PostEngagement
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_get_IsHandlingLostEvent_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_get_IsHandlingLostEvent_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -75,7 +75,7 @@ namespace Pellatia.PostEngagement
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_add_OnStartedHandlingLostEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_add_OnStartedHandlingLostEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -91,7 +91,7 @@ namespace Pellatia.PostEngagement
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_remove_OnStartedHandlingLostEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_remove_OnStartedHandlingLostEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -106,7 +106,7 @@ namespace Pellatia.PostEngagement
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_add_OnCompletedHandlingLostEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_add_OnCompletedHandlingLostEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -122,7 +122,7 @@ namespace Pellatia.PostEngagement
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_remove_OnCompletedHandlingLostEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_remove_OnCompletedHandlingLostEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -135,7 +135,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -148,7 +148,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -160,7 +160,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetProgressedPassedEngagement_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetProgressedPassedEngagement_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -173,7 +173,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetLostLastActiveDevice_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetLostLastActiveDevice_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -186,7 +186,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetLostUser_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetLostUser_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -200,7 +200,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_HandleLostEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_HandleLostEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -212,7 +212,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetHandlingLostEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetHandlingLostEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -224,7 +224,7 @@ namespace Pellatia.PostEngagement
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetCompletedHandlingLostEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr_SetCompletedHandlingLostEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -290,7 +290,7 @@ namespace Pellatia.PostEngagement
         public unsafe PostEngagementService() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PostEngagementService>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PostEngagementService.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

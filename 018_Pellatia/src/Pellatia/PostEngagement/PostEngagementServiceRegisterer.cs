@@ -31,7 +31,7 @@ public abstract class PostEngagementServiceRegisterer : Il2CppSystem.Object
         IntPtr* ptr = null;
         // The routine is static and takes no arguments, so the instance is IntPtr.Zero and the
         // argument array is null.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterServices_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterServices_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows any native exception written to intPtr as a managed exception, so failures are
         // not silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -27,7 +27,7 @@ public sealed class ApplicationStatusChangedEvent : Il2CppSystem.MulticastDelega
 		nint num = default(nint);
 		// One-slot argument block. A null result is passed as a zero pointer.
 		nint* ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// num receives any native exception, which is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}

@@ -19,10 +19,8 @@ public class ISuspendService : Il2CppObjectBase
 	/// Adding or removing a handler forwards to the native add or remove accessor. Handlers must be
 	/// native Il2CppSystem.Action delegates, because only their Pointer is passed across.
 	/// </summary>
-	public unsafe virtual event Il2CppSystem.Action OnSuspendedEvent
-	{
 		[CallerCount(0)]
-		add
+	public unsafe virtual void add_OnSuspendedEvent(Il2CppSystem.Action value)
 		{
 			// This throws before any native call if the wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -35,94 +33,84 @@ public class ISuspendService : Il2CppObjectBase
 			// The method is looked up on this object's own class at call time, so the native
 			// implementation runs instead of the abstract slot. Calling the stored method pointer
 			// directly would hit the abstract declaration.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnSuspendedEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnSuspendedEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			// Any exception raised inside the native call comes back through exc and is rethrown
 			// here as a managed exception. Without this line, native failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
-		remove
+	public unsafe virtual void remove_OnSuspendedEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnSuspendedEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnSuspendedEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-	}
 
-	public unsafe virtual event Il2CppSystem.Action OnResumedEvent
-	{
 		[CallerCount(0)]
-		add
+	public unsafe virtual void add_OnResumedEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnResumedEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnResumedEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
-		remove
+	public unsafe virtual void remove_OnResumedEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnResumedEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnResumedEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-	}
 
-	public unsafe virtual event Il2CppSystem.Action OnFocusLostEvent
-	{
 		[CallerCount(0)]
-		add
+	public unsafe virtual void add_OnFocusLostEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnFocusLostEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnFocusLostEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
-		remove
+	public unsafe virtual void remove_OnFocusLostEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnFocusLostEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnFocusLostEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-	}
 
-	public unsafe virtual event Il2CppSystem.Action OnFocusGainedEvent
-	{
 		[CallerCount(0)]
-		add
+	public unsafe virtual void add_OnFocusGainedEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnFocusGainedEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_add_OnFocusGainedEvent_Public_Abstract_Virtual_New_add_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
-		remove
+	public unsafe virtual void remove_OnFocusGainedEvent(Il2CppSystem.Action value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1], ptr2 = ptr;
 			*ptr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnFocusGainedEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_remove_OnFocusGainedEvent_Public_Abstract_Virtual_New_rem_Void_Action_0), Pointer, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-	}
 
 	[CallerCount(0)]
 	public unsafe virtual bool IsGameSuspended()
@@ -130,7 +118,7 @@ public class ISuspendService : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// IsGameSuspended takes no arguments, so null is passed for the argument array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_IsGameSuspended_Public_Abstract_Virtual_New_Boolean_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ISuspendService.NativeMethodInfoPtr_IsGameSuspended_Public_Abstract_Virtual_New_Boolean_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, so it is unboxed and read through a pointer.
 		// Changing the return type here without matching the native signature would misread

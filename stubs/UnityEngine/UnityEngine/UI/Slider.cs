@@ -6,5 +6,10 @@ namespace UnityEngine.UI
     public class Slider : Selectable
     {
         public Slider(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>Only the type is used; the values are native.</summary>
+        public enum Direction
+        {
+        }
     }
 }

@@ -71,7 +71,7 @@ namespace Pellatia.Platform.RichPresence
             // Resolves the override on the actual native object, so a subclass's implementation
             // runs instead of the base one.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, CreateImplementationMethod);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is read as a returned object rather than a field slot, which is why the
             // flags differ from the field getter below.
@@ -84,7 +84,7 @@ namespace Pellatia.Platform.RichPresence
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(OnStartUpMethod, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(OnStartUpMethod, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -93,7 +93,7 @@ namespace Pellatia.Platform.RichPresence
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(OnCleanUpMethod, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(OnCleanUpMethod, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -116,7 +116,7 @@ namespace Pellatia.Platform.RichPresence
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(user);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(presence);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(tokens);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SetPresenceMethod, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SetPresenceMethod, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool that must be unboxed to read the result.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -131,7 +131,7 @@ namespace Pellatia.Platform.RichPresence
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(user);
             // Unlike SetPresence this call returns nothing, so no result is read.
-            IL2CPP.il2cpp_runtime_invoke(ClearPresenceMethod, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ClearPresenceMethod, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -143,7 +143,7 @@ namespace Pellatia.Platform.RichPresence
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(tokens);
             // Static method: a zero receiver is passed and no instance is needed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CastTokensMethod, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CastTokensMethod, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Wraps the returned native array without copying; its element type is the closed
             // TPresenceToken.
@@ -155,7 +155,7 @@ namespace Pellatia.Platform.RichPresence
         public unsafe BaseRichPresenceService() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseRichPresenceService<TImpl, TUser, TPresence, TPresenceToken>>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -219,7 +219,7 @@ namespace Pellatia.Platform.RichPresence
             public unsafe LambdaCache() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LambdaCache>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ConstructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -231,7 +231,7 @@ namespace Pellatia.Platform.RichPresence
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(token);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CastTokenMethod, self, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CastTokenMethod, self, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.PointerToValueGeneric<TPresenceToken>(result, false, true);
             }

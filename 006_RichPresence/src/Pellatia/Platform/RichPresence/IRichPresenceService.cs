@@ -52,7 +52,7 @@ namespace Pellatia.Platform.RichPresence
             var methodInfoPtr = NativeMethodInfoPtr_SetPresence_Public_Abstract_Virtual_New_Boolean_IUser_IPresenceProvider_Il2CppReferenceArray_1_IPresenceTokenProvider_0;
             // Resolves the override on the actual native object so that subclass implementations
             // run.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The boolean comes back boxed and is unboxed here.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
@@ -70,7 +70,7 @@ namespace Pellatia.Platform.RichPresence
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
             var methodInfoPtr = NativeMethodInfoPtr_ClearPresence_Public_Abstract_Virtual_New_Void_IUser_0;
             // Any native exception is rethrown on the next line.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

@@ -70,7 +70,7 @@ public class RichPresenceServiceWithFactory<TImpl, TUser, TPresence, TPresenceTo
 		argsPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(factoryFunction);
 		// A native exception is returned through intPtr rather than thrown, so the check on the
 		// next line turns it into a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_1_TImpl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_1_TImpl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -83,7 +83,7 @@ public class RichPresenceServiceWithFactory<TImpl, TUser, TPresence, TPresenceTo
 		IntPtr* argsPtrs = null;
 		// Resolves the override on the object's actual native class, so a subclass's
 		// CreateImplementation is called, not always this one.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateImplementation_Protected_Virtual_TImpl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateImplementation_Protected_Virtual_TImpl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is an object pointer, not a pointer to an unboxed value, hence the flags
 		// passed here.
@@ -147,7 +147,7 @@ public class RichPresenceService<TImpl, TUser, TPresence, TPresenceToken> : Base
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* argsPtrs = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -158,7 +158,7 @@ public class RichPresenceService<TImpl, TUser, TPresence, TPresenceToken> : Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* argsPtrs = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateImplementation_Protected_Virtual_TImpl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, ref intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateImplementation_Protected_Virtual_TImpl_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtrs, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<TImpl>(result, false, true);
 	}

@@ -59,7 +59,7 @@ public class ArrayRemoveAll : FsmStateAction
         IntPtr obj = default(IntPtr);
         // Resolving against the object's actual native class lets a native override run; a native
         // exception comes back through obj and is rethrown below.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -69,7 +69,7 @@ public class ArrayRemoveAll : FsmStateAction
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -81,7 +81,7 @@ public class ArrayRemoveAll : FsmStateAction
         // The chained constructor has already allocated the native object; this runs its native
         // constructor.
         IntPtr obj = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

@@ -56,7 +56,7 @@ public class ArrayReverse : FsmStateAction
     {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -68,7 +68,7 @@ public class ArrayReverse : FsmStateAction
         IntPtr obj = default(IntPtr);
         // The virtual lookup picks the override for the object's real native class. Native
         // exceptions are handed back in obj rather than thrown across the call.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -80,7 +80,7 @@ public class ArrayReverse : FsmStateAction
         // The chained constructor allocates the native memory; the native constructor runs here,
         // and any exception it raises is rethrown.
         IntPtr obj = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

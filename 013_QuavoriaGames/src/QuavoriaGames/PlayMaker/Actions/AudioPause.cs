@@ -39,7 +39,7 @@ namespace QuavoriaGames.PlayMaker.Actions
             nint num = default(IntPtr);
             // The method is resolved through the object's vtable, so an override in a native
             // subclass runs instead of the base body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             // A native exception comes back through num rather than unwinding, so it is rethrown
             // here as a managed exception; zero means success.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -49,7 +49,7 @@ namespace QuavoriaGames.PlayMaker.Actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 265565, XrefRangeEnd = 265575, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void OnEnter() {
             nint num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         
@@ -57,7 +57,7 @@ namespace QuavoriaGames.PlayMaker.Actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 265575, XrefRangeEnd = 265578, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe AudioPause() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioPause>.NativeClassPtr)) {
             nint num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         

@@ -51,7 +51,7 @@ namespace QuavoriaGames.PlayMaker.Actions
             nint num = default(IntPtr);
             // Dispatch goes through the object's vtable, so a native override of Reset runs rather
             // than this class's base body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         
@@ -61,7 +61,7 @@ namespace QuavoriaGames.PlayMaker.Actions
             // OnEnter starts playback natively; whether it finishes at once or waits for the clip
             // is decided in native code.
             nint num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             // A native exception is returned in num instead of propagating, and is rethrown here
             // as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -71,7 +71,7 @@ namespace QuavoriaGames.PlayMaker.Actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 265613, XrefRangeEnd = 265632, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void OnUpdate() {
             nint num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         
@@ -79,7 +79,7 @@ namespace QuavoriaGames.PlayMaker.Actions
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 265632, XrefRangeEnd = 265635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe AudioPlay() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioPlay>.NativeClassPtr)) {
             nint num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         

@@ -205,7 +205,7 @@ public class FloatCompare : FsmStateAction
 		IntPtr exception = default(IntPtr);
 		// The method is resolved virtually on the live object, so a native subclass override runs
 		// instead of this base implementation.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, out exception);
 		// A native exception comes back through the out pointer, not as a throw; this turns it
 		// into a managed exception so failures are not silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -217,7 +217,7 @@ public class FloatCompare : FsmStateAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -227,7 +227,7 @@ public class FloatCompare : FsmStateAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -239,7 +239,7 @@ public class FloatCompare : FsmStateAction
 		IntPtr exception = default(IntPtr);
 		// DoCompare is private natively and not virtual, so it is invoked directly on the stored
 		// method pointer with no virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCompare_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCompare_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -251,7 +251,7 @@ public class FloatCompare : FsmStateAction
 		IntPtr exception = default(IntPtr);
 		// The native call returns a native string pointer that must be converted before it is
 		// returned.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ErrorCheck_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ErrorCheck_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer from the native side comes back as a null managed string, which an error
 		// check may use to mean no error.
@@ -268,7 +268,7 @@ public class FloatCompare : FsmStateAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloatCompare>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)IntPtr.Zero, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

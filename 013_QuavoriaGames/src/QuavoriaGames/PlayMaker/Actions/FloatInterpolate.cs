@@ -43,12 +43,12 @@ public class FloatInterpolate : FsmStateAction
 		{
 			// Value-type fields are read in place at the object's base address plus the field
 			// offset found at class load.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mode);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mode);
 			return *(InterpolationType*)(void*)num;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mode);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mode);
 			*(InterpolationType*)(void*)num = value;
 		}
 	}
@@ -57,7 +57,7 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromFloat);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromFloat);
 			nint num2 = *(IntPtr*)(void*)num;
 			// A zero native pointer maps to null; otherwise the pool returns the managed wrapper
 			// for that native object.
@@ -68,7 +68,7 @@ public class FloatInterpolate : FsmStateAction
 			// Throws if this wrapper no longer points at a native object, before any offset is
 			// applied.
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint value2 = num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromFloat);
+			nint value2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromFloat);
 			// Object fields are written through the GC write barrier rather than a raw pointer
 			// store, so the collector sees the new reference; a plain store could let the
 			// referenced object be freed or moved unnoticed.
@@ -80,14 +80,14 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toFloat);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toFloat);
 			nint num2 = *(IntPtr*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<FsmFloat>(num2) : null;
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint value2 = num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toFloat);
+			nint value2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toFloat);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -96,14 +96,14 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
 			nint num2 = *(IntPtr*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<FsmFloat>(num2) : null;
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint value2 = num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
+			nint value2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -112,14 +112,14 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
 			nint num2 = *(IntPtr*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<FsmFloat>(num2) : null;
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint value2 = num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
+			nint value2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -128,14 +128,14 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finishEvent);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finishEvent);
 			nint num2 = *(IntPtr*)(void*)num;
 			return (num2 != 0) ? Il2CppObjectPool.Get<FsmEvent>(num2) : null;
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint value2 = num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finishEvent);
+			nint value2 = num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finishEvent);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -144,14 +144,14 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_realTime);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_realTime);
 			// The native bool is one byte; any non-zero byte reads as true.
 			return *(sbyte*)(void*)num != 0;
 		}
 		set
 		{
 			// Writes exactly 1 or 0 into the single byte so the native side sees a canonical bool.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_realTime);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_realTime);
 			*(sbyte*)(void*)num = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
@@ -164,12 +164,12 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime);
 			return *(float*)(void*)num;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime);
 			*(float*)(void*)num = value;
 		}
 	}
@@ -178,12 +178,12 @@ public class FloatInterpolate : FsmStateAction
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentTime);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentTime);
 			return *(float*)(void*)num;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentTime);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentTime);
 			*(float*)(void*)num = value;
 		}
 	}

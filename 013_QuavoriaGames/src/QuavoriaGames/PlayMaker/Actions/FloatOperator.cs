@@ -45,7 +45,7 @@ public class FloatOperator : FsmStateAction
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float1);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float1);
 			IntPtr value = *(IntPtr*)((byte*)(void*)intPtr + (int)intPtr2);
 			FsmFloat result;
 			// A zero field means no object is set, so null is returned instead of a wrapper; a
@@ -63,7 +63,7 @@ public class FloatOperator : FsmStateAction
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float1);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float1);
 			// The write goes through the garbage collector's write barrier so the native collector
 			// sees the new reference; a raw pointer store would skip that.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)intPtr2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -75,7 +75,7 @@ public class FloatOperator : FsmStateAction
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float2);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float2);
 			IntPtr value = *(IntPtr*)((byte*)(void*)intPtr + (int)intPtr2);
 			FsmFloat result;
 			if (value == IntPtr.Zero)
@@ -91,7 +91,7 @@ public class FloatOperator : FsmStateAction
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float2);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_float2);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)intPtr2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -101,7 +101,7 @@ public class FloatOperator : FsmStateAction
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operation);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operation);
 			// Enum and bool fields are plain values, so they are read and written in place with no
 			// write barrier.
 			return *(Operation*)((byte*)(void*)intPtr + (int)intPtr2);
@@ -109,7 +109,7 @@ public class FloatOperator : FsmStateAction
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operation);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operation);
 			*(Operation*)((byte*)(void*)intPtr + (int)intPtr2) = value;
 		}
 	}
@@ -119,7 +119,7 @@ public class FloatOperator : FsmStateAction
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
 			IntPtr value = *(IntPtr*)((byte*)(void*)intPtr + (int)intPtr2);
 			FsmFloat result;
 			if (value == IntPtr.Zero)
@@ -135,7 +135,7 @@ public class FloatOperator : FsmStateAction
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storeResult);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)intPtr2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -145,13 +145,13 @@ public class FloatOperator : FsmStateAction
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_everyFrame);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_everyFrame);
 			return *(bool*)((byte*)(void*)intPtr + (int)intPtr2);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr intPtr2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_everyFrame);
+			IntPtr intPtr2 = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_everyFrame);
 			*(bool*)((byte*)(void*)intPtr + (int)intPtr2) = value;
 		}
 	}
@@ -164,7 +164,7 @@ public class FloatOperator : FsmStateAction
 		IntPtr intPtr = default(IntPtr);
 		// The method is looked up on the object's runtime class, so a native override of Reset
 		// runs instead of this class's version.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		// The native call reports failure through intPtr rather than throwing; this turns a
 		// non-zero value into a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -176,7 +176,7 @@ public class FloatOperator : FsmStateAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -186,7 +186,7 @@ public class FloatOperator : FsmStateAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -197,7 +197,7 @@ public class FloatOperator : FsmStateAction
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		// DoFloatOperator is called by its fixed method pointer with no virtual lookup.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoFloatOperator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoFloatOperator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -207,7 +207,7 @@ public class FloatOperator : FsmStateAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloatOperator>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

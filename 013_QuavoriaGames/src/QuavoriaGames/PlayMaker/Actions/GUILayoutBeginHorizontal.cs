@@ -1,6 +1,6 @@
 using CallerCount = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
-using HideFromIl2Cpp = Il2CppInterop.Common.Attributes.HideFromIl2CppAttribute;
+using HideFromIl2Cpp = Il2CppInterop.Runtime.Attributes.HideFromIl2CppAttribute;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -105,7 +105,7 @@ public class GamepadActionBase : FsmStateAction
 		}
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271261u, XrefRangeEnd = 271265u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271261u, XrefRangeEnd = 271265u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe override void OnEnter()
 	{
@@ -119,7 +119,7 @@ public class GamepadActionBase : FsmStateAction
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271265u, XrefRangeEnd = 271266u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271265u, XrefRangeEnd = 271266u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe override void OnUpdate()
 	{
@@ -129,7 +129,7 @@ public class GamepadActionBase : FsmStateAction
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271266u, XrefRangeEnd = 271267u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271266u, XrefRangeEnd = 271267u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe override void OnFixedUpdate()
 	{
@@ -139,7 +139,7 @@ public class GamepadActionBase : FsmStateAction
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271259u, XrefRangeEnd = 271261u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 271259u, XrefRangeEnd = 271261u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe override void OnPreprocess()
 	{
@@ -158,7 +158,7 @@ public class GamepadActionBase : FsmStateAction
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 44805u, RefRangeEnd = 45143u, XrefRangeStart = 44805u, XrefRangeEnd = 45143u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 44805u, RefRangeEnd = 45143u, XrefRangeStart = 44805u, XrefRangeEnd = 45143u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(338)]
 	public unsafe GamepadActionBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamepadActionBase>.NativeClassPtr))
@@ -170,7 +170,7 @@ public class GamepadActionBase : FsmStateAction
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 4909u, RefRangeEnd = 18903u, XrefRangeStart = 4909u, XrefRangeEnd = 18903u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 4909u, RefRangeEnd = 18903u, XrefRangeStart = 4909u, XrefRangeEnd = 18903u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(13994)]
 	public virtual unsafe void Execute()
 	{
@@ -180,7 +180,7 @@ public class GamepadActionBase : FsmStateAction
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(References = false, RefRangeStart = 271270u, RefRangeEnd = 271272u, XrefRangeStart = 271267u, XrefRangeEnd = 271270u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 271270u, RefRangeEnd = 271272u, XrefRangeStart = 271267u, XrefRangeEnd = 271270u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]
 	public unsafe void DoAction()
 	{

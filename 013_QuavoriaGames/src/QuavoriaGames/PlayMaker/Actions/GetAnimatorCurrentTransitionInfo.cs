@@ -182,7 +182,7 @@ public class GetAnimatorCurrentTransitionInfo : FsmStateActionAnimatorBase
 			IntPtr exc = default(IntPtr);
 			// The getter is invoked on the native side; a zero result means no Animator is
 			// available and becomes null rather than a wrapper.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_animator_Private_get_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_animator_Private_get_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Animator>(intPtr);
 		}
@@ -199,7 +199,7 @@ public class GetAnimatorCurrentTransitionInfo : FsmStateActionAnimatorBase
 		IntPtr exc = default(IntPtr);
 		// Reset is resolved through the object's virtual table, so an override in a native
 		// subclass runs instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -211,7 +211,7 @@ public class GetAnimatorCurrentTransitionInfo : FsmStateActionAnimatorBase
 		IntPtr exc = default(IntPtr);
 		// OnEnter is dispatched virtually like Reset; it reads the transition once when the state
 		// starts.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -223,7 +223,7 @@ public class GetAnimatorCurrentTransitionInfo : FsmStateActionAnimatorBase
 		IntPtr exc = default(IntPtr);
 		// OnActionUpdate is dispatched virtually and runs each update, so the stored values follow
 		// the transition as it progresses.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnActionUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnActionUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -238,7 +238,7 @@ public class GetAnimatorCurrentTransitionInfo : FsmStateActionAnimatorBase
 		IntPtr exc = default(IntPtr);
 		// This private method is invoked directly, without virtual lookup, so subclasses cannot
 		// replace it through this wrapper.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTransitionInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTransitionInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A managed exception is raised here when the native call reported one in exc, so callers
 		// see native failures as exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -252,7 +252,7 @@ public class GetAnimatorCurrentTransitionInfo : FsmStateActionAnimatorBase
 		IntPtr exc = default(IntPtr);
 		// The native constructor runs on the object allocated by the chained pointer constructor,
 		// so field initialisers defined in the game code apply before any wrapper member is used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -83,7 +83,7 @@ public class GetAnimatorLayerCount : ComponentAction<Animator>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The virtual method is resolved on the native object, so a native override runs instead
 		// of this exact method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetAnimatorLayerCount.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetAnimatorLayerCount.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// A native exception comes back through num and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
@@ -94,7 +94,7 @@ public class GetAnimatorLayerCount : ComponentAction<Animator>
 	{
 		IntPtr num = default(IntPtr);
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetAnimatorLayerCount.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetAnimatorLayerCount.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -120,7 +120,7 @@ public class GetAnimatorLayerCount : ComponentAction<Animator>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetAnimatorLayerCount>.NativeClassPtr))
 	{
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(GetAnimatorLayerCount.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(GetAnimatorLayerCount.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -111,7 +111,7 @@ public class GetLayer : FsmStateAction
 		nint ex = default(nint);
 		// Dispatch is looked up on the live object, so an override in a native subclass runs
 		// instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLayer.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLayer.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		// A native exception comes back through ex and is rethrown here as a managed exception,
 		// not left silent.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -123,7 +123,7 @@ public class GetLayer : FsmStateAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ex = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLayer.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLayer.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -133,7 +133,7 @@ public class GetLayer : FsmStateAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ex = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLayer.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLayer.NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -145,7 +145,7 @@ public class GetLayer : FsmStateAction
 		nint ex = default(nint);
 		// This method is called directly by its handle with no virtual lookup, since it is not an
 		// override.
-		IL2CPP.il2cpp_runtime_invoke(GetLayer.NativeMethodInfoPtr_DoGetLayer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(GetLayer.NativeMethodInfoPtr_DoGetLayer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -155,7 +155,7 @@ public class GetLayer : FsmStateAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetLayer>.NativeClassPtr))
 	{
 		nint ex = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(GetLayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(GetLayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -205,7 +205,7 @@ namespace QuavoriaGames.PlayMaker.Actions
 			var exception = nint.Zero;
 			// Arguments are passed as null, so this helper suits only methods that take no
 			// parameters.
-			var result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			var result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception comes back through the out pointer, not as a throw; it is
 			// rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -27,7 +27,7 @@ namespace QuavoriaGames.PlayMaker.Actions
             IntPtr* ptr = null;
             // The native method is looked up on the object's runtime class, so an override in a
             // native subclass runs instead of this class's own Reset.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayRandomSound.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayRandomSound.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A managed exception thrown on the native side comes back through exc and is rethrown
             // here; without this call a native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ namespace QuavoriaGames.PlayMaker.Actions
             IntPtr* ptr = null;
             // OnEnter is resolved virtually like Reset, so the native override chain decides which
             // implementation runs.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayRandomSound.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayRandomSound.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace QuavoriaGames.PlayMaker.Actions
             IntPtr* ptr = null;
             // DoPlayRandomClip is private and non-virtual, so the method pointer is invoked
             // directly without a virtual lookup.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayRandomSound.NativeMethodInfoPtr_DoPlayRandomClip_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayRandomSound.NativeMethodInfoPtr_DoPlayRandomClip_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -65,7 +65,7 @@ namespace QuavoriaGames.PlayMaker.Actions
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayRandomSound.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayRandomSound.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -32,7 +32,7 @@ public class UiCanvasForceUpdateCanvases : FsmStateAction
 		IntPtr num = default(IntPtr);
 		// Resolves the override on the native object's actual class, so a native subclass's
 		// OnEnter runs rather than only this base entry.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// A native exception lands in num instead of unwinding, so it is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -46,7 +46,7 @@ public class UiCanvasForceUpdateCanvases : FsmStateAction
 		IntPtr num = default(IntPtr);
 		// The object is already allocated by the chained constructor; this runs the native
 		// constructor body on it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

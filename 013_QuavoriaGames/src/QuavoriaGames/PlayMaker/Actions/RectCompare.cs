@@ -143,7 +143,7 @@ public class RectCompare : FsmStateAction
 		IntPtr val = default(IntPtr);
 		// The method is resolved against the object's actual native class, so an override in a
 		// native subclass is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out val);
 		// A native exception is only reported through val, and is rethrown here as a managed
 		// exception. Removing this line would let native failures pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -154,7 +154,7 @@ public class RectCompare : FsmStateAction
 	public unsafe override void OnEnter()
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -163,7 +163,7 @@ public class RectCompare : FsmStateAction
 	public unsafe override void OnUpdate()
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -174,7 +174,7 @@ public class RectCompare : FsmStateAction
 		IntPtr val = default(IntPtr);
 		// DoCompare is called through its method pointer directly, without virtual lookup, so
 		// subclasses cannot redirect it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCompare_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoCompare_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -183,7 +183,7 @@ public class RectCompare : FsmStateAction
 	public unsafe override string ErrorCheck()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ErrorCheck_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, ref val);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ErrorCheck_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native string result is copied into a managed string only after any exception has
 		// been raised.
@@ -196,7 +196,7 @@ public class RectCompare : FsmStateAction
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RectCompare>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

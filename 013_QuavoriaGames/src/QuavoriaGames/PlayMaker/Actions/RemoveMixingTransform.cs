@@ -109,7 +109,7 @@ public class RemoveMixingTransform : BaseAnimationAction
 		nint intPtr = default(nint);
 		// Resolved through the object's virtual table, so a native subclass override of Reset runs
 		// instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// Native exceptions come back through intPtr rather than unwinding, so this is where they
 		// turn into managed throws.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -121,7 +121,7 @@ public class RemoveMixingTransform : BaseAnimationAction
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -133,7 +133,7 @@ public class RemoveMixingTransform : BaseAnimationAction
 		nint intPtr = default(nint);
 		// DoRemoveMixingTransform is non-virtual natively, so its method pointer is invoked
 		// directly without virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoRemoveMixingTransform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoRemoveMixingTransform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -145,7 +145,7 @@ public class RemoveMixingTransform : BaseAnimationAction
 		// The chained constructor only allocates the native object, so the native constructor
 		// still has to run to set up its fields.
 		nint intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

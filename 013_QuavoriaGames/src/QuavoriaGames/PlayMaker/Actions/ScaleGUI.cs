@@ -67,7 +67,7 @@ public class ScaleGUI : FsmStateAction
             // The write barrier is needed so the native garbage collector sees the new reference.
             // Storing the pointer directly could let that collector free the object. A null value
             // is stored as a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(cval: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, target: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleX)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, targetAddress: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleX)));
         }
     }
 
@@ -91,7 +91,7 @@ public class ScaleGUI : FsmStateAction
         set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(cval: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, target: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleY)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, targetAddress: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scaleY)));
         }
     }
 
@@ -115,7 +115,7 @@ public class ScaleGUI : FsmStateAction
         set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(cval: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, target: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pivotX)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, targetAddress: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pivotX)));
         }
     }
 
@@ -139,7 +139,7 @@ public class ScaleGUI : FsmStateAction
         set
         {
             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(cval: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, target: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pivotY)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero, obj: value2, targetAddress: (nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pivotY)));
         }
     }
 
@@ -190,7 +190,7 @@ public class ScaleGUI : FsmStateAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 268932L, XrefRangeEnd = 268940L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void Reset()
+    public override unsafe void Reset()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is looked up on the object's runtime class, so a native override replaces
@@ -204,7 +204,7 @@ public class ScaleGUI : FsmStateAction
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 268940L, XrefRangeEnd = 268971L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void OnGUI()
+    public override unsafe void OnGUI()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGUI_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -212,7 +212,7 @@ public class ScaleGUI : FsmStateAction
     }
 
     [CallerCount(0)]
-    public override void OnUpdate()
+    public override unsafe void OnUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

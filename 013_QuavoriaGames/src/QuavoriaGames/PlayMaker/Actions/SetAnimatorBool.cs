@@ -217,15 +217,15 @@ public class SetAnimatorBool : FsmStateActionAnimatorBase
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SetAnimatorBool.NativeFieldInfoPtr_paramID);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SetAnimatorBool.NativeFieldInfoPtr_paramID);
 			// paramID is a plain int stored inline, so it is read and written in place with no
 			// write barrier.
-			return *(int*)field;
+			return *(int*)@field;
 		}
 		set
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SetAnimatorBool.NativeFieldInfoPtr_paramID);
-			*(int*)field = value;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SetAnimatorBool.NativeFieldInfoPtr_paramID);
+			*(int*)@field = value;
 		}
 	}
 }

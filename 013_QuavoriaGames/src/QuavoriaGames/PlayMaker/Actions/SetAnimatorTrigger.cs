@@ -32,7 +32,7 @@ public class SetAnimatorTrigger : ComponentAction<Animator>
 		IntPtr exception = IntPtr.Zero;
 		// The method is looked up on the object's runtime class, so an override in a native
 		// subclass runs rather than this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetAnimatorTrigger.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetAnimatorTrigger.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Any exception raised on the native side is collected through the reference argument and
 		// only rethrown here, after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ public class SetAnimatorTrigger : ComponentAction<Animator>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetAnimatorTrigger.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetAnimatorTrigger.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -55,7 +55,7 @@ public class SetAnimatorTrigger : ComponentAction<Animator>
 		IntPtr exception = IntPtr.Zero;
 		// The native constructor is called directly rather than through a virtual lookup, because
 		// it belongs to exactly this class.
-		IL2CPP.il2cpp_runtime_invoke(SetAnimatorTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SetAnimatorTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

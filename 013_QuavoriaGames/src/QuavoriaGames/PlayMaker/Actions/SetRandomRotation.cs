@@ -143,7 +143,7 @@ public class SetRandomRotation : FsmStateAction
         nint num = default(nint);
         // Looks up the override on the object's runtime class, so a native subclass's Reset runs
         // instead of this class's.
-        IL2CPP.il2cpp_runtime_invoke((nint)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke((nint)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Rethrows any native exception that the invoke reported through num as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -156,7 +156,7 @@ public class SetRandomRotation : FsmStateAction
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);
         // Same virtual dispatch as Reset; the state machine calls this when the state starts.
-        IL2CPP.il2cpp_runtime_invoke((nint)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke((nint)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -168,7 +168,7 @@ public class SetRandomRotation : FsmStateAction
         nint num = default(nint);
         // Invoked directly without a virtual lookup, since the native method is private and cannot
         // be overridden.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoRandomRotation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoRandomRotation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -178,7 +178,7 @@ public class SetRandomRotation : FsmStateAction
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetRandomRotation>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

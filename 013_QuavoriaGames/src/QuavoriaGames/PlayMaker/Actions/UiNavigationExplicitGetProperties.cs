@@ -167,7 +167,7 @@ public class UiNavigationExplicitGetProperties : ComponentAction<Selectable>
 		IntPtr intPtr = default(IntPtr);
 		// Reset is looked up through the object's virtual table, so a native subclass override
 		// runs instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UiNavigationExplicitGetProperties.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UiNavigationExplicitGetProperties.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Any native exception left in intPtr is rethrown here as a managed exception, so callers
 		// see failures the same way as ordinary C# errors.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -181,7 +181,7 @@ public class UiNavigationExplicitGetProperties : ComponentAction<Selectable>
 		IntPtr intPtr = default(IntPtr);
 		// OnEnter also dispatches virtually; what it reads and stores runs on the native side, not
 		// in this body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UiNavigationExplicitGetProperties.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UiNavigationExplicitGetProperties.NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -193,7 +193,7 @@ public class UiNavigationExplicitGetProperties : ComponentAction<Selectable>
 		IntPtr intPtr = default(IntPtr);
 		// Unlike Reset and OnEnter, this call uses the method handle directly with no virtual
 		// lookup, so overrides are not dispatched.
-		IL2CPP.il2cpp_runtime_invoke(UiNavigationExplicitGetProperties.NativeMethodInfoPtr_DoGetValue_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UiNavigationExplicitGetProperties.NativeMethodInfoPtr_DoGetValue_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -203,7 +203,7 @@ public class UiNavigationExplicitGetProperties : ComponentAction<Selectable>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UiNavigationExplicitGetProperties>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(UiNavigationExplicitGetProperties.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UiNavigationExplicitGetProperties.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -155,7 +155,7 @@ public class UiScrollRectSetHorizontal : ComponentAction<ScrollRect>
             nint intPtr = NativeMethodInfoPtr_Reset_Public_Virtual_Void_0;
             // Virtual dispatch through the object's own class, so a native subclass override of
             // Reset runs instead of this class's body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
         }
         finally
         {
@@ -175,7 +175,7 @@ public class UiScrollRectSetHorizontal : ComponentAction<ScrollRect>
         {
             byte* ptr = null;
             nint intPtr = NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
         }
         finally
         {
@@ -193,7 +193,7 @@ public class UiScrollRectSetHorizontal : ComponentAction<ScrollRect>
         {
             byte* ptr = null;
             nint intPtr = NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
         }
         finally
         {
@@ -217,7 +217,7 @@ public class UiScrollRectSetHorizontal : ComponentAction<ScrollRect>
             nint intPtr = NativeMethodInfoPtr_DoSetValue_Private_Void_0;
             // DoSetValue is called directly on its handle with no virtual lookup, unlike Reset,
             // OnEnter, OnUpdate and OnExit, which resolve the override on the runtime type first.
-            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
         }
         finally
         {
@@ -235,7 +235,7 @@ public class UiScrollRectSetHorizontal : ComponentAction<ScrollRect>
         {
             byte* ptr = null;
             nint intPtr = NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
         }
         finally
         {
@@ -253,7 +253,7 @@ public class UiScrollRectSetHorizontal : ComponentAction<ScrollRect>
         Unsafe.SkipInit(out nint exc);
         try
         {
-            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
         }
         finally
         {

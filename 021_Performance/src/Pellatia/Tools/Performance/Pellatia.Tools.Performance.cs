@@ -130,7 +130,7 @@ public abstract unsafe class PerformanceCaptureSummarySerializer : Il2CppSystem.
             // A value-type constructor receives a pointer to the raw data, not to the box.
             // Unboxing skips the object header so the native code writes into the fields of this
             // box.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this)), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this)), (void**) intPtr, out exc);
             // A native exception is only recorded in exc. This call rethrows it as a managed
             // exception, so a failed construction never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -372,7 +372,7 @@ public abstract unsafe class PerformanceCaptureSummarySerializer : Il2CppSystem.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(capture);
         IntPtr exc = default;
         // Static method, so the instance argument is IntPtr.Zero.
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Static_String_String_PerformanceCapture_0, IntPtr.Zero, (void**) intPtr, ref exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Static_String_String_PerformanceCapture_0, IntPtr.Zero, (void**) intPtr, out exc);
         // Any native exception is rethrown before the result is read, so a failed call never
         // returns a partial string.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -53,7 +53,7 @@ public unsafe class PerformanceStatisticsCollection : Il2CppSystem.Object
         // decided there.
         void** ptr_0 = stackalloc void*[(int) 1] { (void*) IL2CPP.Il2CppObjectBaseToPtr(metrics) };
 
-        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, ref exc_0);
+        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, out exc_0);
         // A native exception is rethrown here as a managed one, so a failed call never returns
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(exc_0);
@@ -68,7 +68,7 @@ public unsafe class PerformanceStatisticsCollection : Il2CppSystem.Object
         IntPtr exc_0 = default;
         void** ptr_0 = null;
 
-        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Min_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, ref exc_0);
+        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Min_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, out exc_0);
         Il2CppException.RaiseExceptionIfNecessary(exc_0);
 
         // The native call returns a boxed float, which is unboxed and copied out here.
@@ -83,7 +83,7 @@ public unsafe class PerformanceStatisticsCollection : Il2CppSystem.Object
         IntPtr exc_0 = default;
         void** ptr_0 = null;
 
-        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Max_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, ref exc_0);
+        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Max_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, out exc_0);
         Il2CppException.RaiseExceptionIfNecessary(exc_0);
 
         return *(float*)IL2CPP.il2cpp_object_unbox(ret_0);
@@ -98,7 +98,7 @@ public unsafe class PerformanceStatisticsCollection : Il2CppSystem.Object
         void** ptr_0 = null;
 
         // Same pattern as Min and Max: no arguments, boxed float result.
-        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Average_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, ref exc_0);
+        IntPtr ret_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Average_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr_0, out exc_0);
         Il2CppException.RaiseExceptionIfNecessary(exc_0);
 
         return *(float*)IL2CPP.il2cpp_object_unbox(ret_0);

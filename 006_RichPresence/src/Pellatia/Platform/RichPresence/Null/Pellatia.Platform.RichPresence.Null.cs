@@ -51,7 +51,7 @@ public class NullRichPresenceImpl<TUser> : Il2CppSystem.Object
         // A native exception comes back through this out slot rather than being thrown, and is
         // rethrown as a managed exception below.
         nint exception = default;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,7 +86,7 @@ public class NullRichPresenceImpl : NullRichPresenceImpl<NullUser>
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NullRichPresenceImpl>.NativeClassPtr))
     {
         nint exception = default;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -52,7 +52,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 // The native call writes any thrown exception into this slot; it stays zero on
                 // success.
                 IntPtr zero = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_get_Buffer_Public_Virtual_Final_New_get_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref zero);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_get_Buffer_Public_Virtual_Final_New_get_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
                 // Turns a native exception into a managed one, so a failure never returns a
                 // half-read value.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -71,7 +71,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 // array of pointers.
                 IntPtr* value2 = stackalloc IntPtr[1];
                 *value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_set_Buffer_Public_Virtual_Final_New_set_Void_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value2, ref zero);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_set_Buffer_Public_Virtual_Final_New_set_Void_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value2, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
         }
@@ -86,7 +86,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 // Version is abstract natively, so the override is looked up on the object's own
                 // class before invoking; calling the base handle directly would reach an abstract
                 // slot.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ByteSegment.NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref zero);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ByteSegment.NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The runtime returns value types boxed, so the uint is read out of the box.
                 return *(uint*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -101,7 +101,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr zero = IntPtr.Zero;
                 // Same virtual lookup as Version, because SegmentName is abstract natively.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ByteSegment.NativeMethodInfoPtr_get_SegmentName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref zero);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ByteSegment.NativeMethodInfoPtr_get_SegmentName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // Copies the native string into a managed string; the caller gets a copy, not a
                 // live view.
@@ -116,7 +116,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 IntPtr* value2 = stackalloc IntPtr[1];
                 *value2 = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter is abstract too, so it also goes through the object's own override.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ByteSegment.NativeMethodInfoPtr_set_SegmentName_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value2, ref zero);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ByteSegment.NativeMethodInfoPtr_set_SegmentName_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)value2, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
         }
@@ -129,7 +129,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_get_Payload_Public_get_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref zero);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_get_Payload_Public_get_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr = num;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FastList<byte>>(intPtr);
@@ -144,7 +144,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
             IntPtr zero = IntPtr.Zero;
             // Invokes the handle directly, with no virtual lookup, so it always runs this class's
             // own implementation.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_Serialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr_Serialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -153,7 +153,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
         public unsafe ByteSegment() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ByteSegment>.NativeClassPtr))
         {
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(ByteSegment.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -17,6 +17,15 @@ namespace Pellatia.Platform.SaveGame.Extensions
         private static readonly IntPtr NativeMethodInfoPtr_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0;
         private static readonly IntPtr NativeMethodInfoPtr_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_T_0;
         
+        static SaveGameServiceExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so the class
+            // pointer is kept in a local and looked up again by the generic store below.
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663331);
+        }
+        
         [CachedScanResults(RefRangeStart = 1226280, RefRangeEnd = 1226286, XrefRangeStart = 1226272, XrefRangeEnd = 1226280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(6)]
         public static unsafe RegisteredSegment<T> RegisterAsRegisteredSegment<T>(this ISaveGameService saveGameService) where T : new()
@@ -29,7 +38,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
             // The method is static, so the instance pointer is IntPtr.Zero and the service travels
             // as the only argument. The method info comes from the per-T store below, so each
             // closed generic form uses its own native method.
-            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0<T>.Pointer, IntPtr.Zero, __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0<T>.Pointer, IntPtr.Zero, __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A null native result is returned as null rather than wrapped. Otherwise the object
             // pool hands back the managed wrapper for that native object.
@@ -42,7 +51,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
         /// </summary>
         private sealed class MethodInfoStoreGeneric_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0, IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_T_0<T>

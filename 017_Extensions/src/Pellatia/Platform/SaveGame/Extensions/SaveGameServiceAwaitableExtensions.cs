@@ -30,6 +30,16 @@ public static class SaveGameServiceAwaitableExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_WaitUntilNotBusy_Private_Static_Awaitable_ISaveGameService_0;
 
+    static SaveGameServiceAwaitableExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so the class
+        // pointer is kept in a local.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        SaveGameServiceAwaitableExtensions.NativeMethodInfoPtr_InitialiseAsync_Public_Static_Awaitable_1_SaveGameError_ISaveGameService_IUser_SaveMetaData_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663310);
+        SaveGameServiceAwaitableExtensions.NativeMethodInfoPtr_WaitUntilNotBusy_Private_Static_Awaitable_ISaveGameService_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663316);
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 1226181, RefRangeEnd = 1226182, XrefRangeStart = 1226168, XrefRangeEnd = 1226181, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe Awaitable<SaveGameError> InitialiseAsync(this ISaveGameService service, IUser user, SaveMetaData metadata)
@@ -43,7 +53,7 @@ public static class SaveGameServiceAwaitableExtensions
         ptr[2] = (metadata != null) ? metadata.Pointer : IntPtr.Zero;
         // The instance pointer is zero because the target is static. If a native exception occurs,
         // exc is set and the return value must not be used.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions.NativeMethodInfoPtr_InitialiseAsync_Public_Static_Awaitable_1_SaveGameError_ISaveGameService_IUser_SaveMetaData_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions.NativeMethodInfoPtr_InitialiseAsync_Public_Static_Awaitable_1_SaveGameError_ISaveGameService_IUser_SaveMetaData_0, IntPtr.Zero, (void**)ptr, out exc);
         // This must run before the result is read, so that a native failure surfaces as a managed
         // exception instead of a wrapper around an invalid pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,6 +98,22 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _InitialiseAsync_d__0()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<InitialiseAsync>d__0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeFieldInfoPtr_user = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, "user");
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeFieldInfoPtr_metadata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, "metadata");
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, 100663317);
+            SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0>.NativeClassPtr, 100663318);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1225934, XrefRangeEnd = 1225948, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -99,7 +125,7 @@ public static class SaveGameServiceAwaitableExtensions
             // The box is unboxed so that the native MoveNext receives a pointer to the struct data
             // itself and advances the state stored in this box. Passing the box object would hand
             // it the wrong address.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             // Faults raised by one resumption step are rethrown here, on the thread that called
             // MoveNext.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -115,7 +141,7 @@ public static class SaveGameServiceAwaitableExtensions
             // One argument slot. A null stateMachine is sent as a zero pointer.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._InitialiseAsync_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -281,6 +307,23 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _LoadAsync_d__1()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<LoadAsync>d__1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr_slotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "slotIndex");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr_segmentId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "segmentId");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, "<>u__2");
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, 100663319);
+            SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._LoadAsync_d__1>.NativeClassPtr, 100663320);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1225949, XrefRangeEnd = 1226025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -289,7 +332,7 @@ public static class SaveGameServiceAwaitableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Runs one step on the unboxed struct data so the state advances inside this box.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -303,7 +346,7 @@ public static class SaveGameServiceAwaitableExtensions
             // One argument slot. A null stateMachine becomes a zero pointer.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._LoadAsync_d__1.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -458,6 +501,23 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _SaveAsync_d__2()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<SaveAsync>d__2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr_slotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "slotIndex");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr_segmentId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "segmentId");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "<>u__2");
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, 100663321);
+            SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, 100663322);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1226056, XrefRangeEnd = 1226104, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -466,7 +526,7 @@ public static class SaveGameServiceAwaitableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // The native MoveNext works on the unboxed data of this particular box.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -479,7 +539,7 @@ public static class SaveGameServiceAwaitableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SaveAsync_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -626,6 +686,21 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _DeleteSlotAsync_d__3()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<DeleteSlotAsync>d__3");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeFieldInfoPtr_slotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, "slotIndex");
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, 100663323);
+            SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3>.NativeClassPtr, 100663324);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1225919, XrefRangeEnd = 1225933, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -634,7 +709,7 @@ public static class SaveGameServiceAwaitableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Advances the state stored in this box.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -647,7 +722,7 @@ public static class SaveGameServiceAwaitableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._DeleteSlotAsync_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -766,6 +841,21 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _SlotExistsAsync_d__4()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<SlotExistsAsync>d__4");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeFieldInfoPtr_slotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, "slotIndex");
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, 100663325);
+            SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4>.NativeClassPtr, 100663326);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1226105, XrefRangeEnd = 1226138, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -774,7 +864,7 @@ public static class SaveGameServiceAwaitableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Advances the state stored in this box.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -787,7 +877,7 @@ public static class SaveGameServiceAwaitableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._SlotExistsAsync_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -909,6 +999,22 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _OpenSlotAsync_d__5()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<OpenSlotAsync>d__5");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeFieldInfoPtr_slotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, "slotIndex");
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeFieldInfoPtr_forWrite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, "forWrite");
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, 100663327);
+            SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5>.NativeClassPtr, 100663328);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1226026, XrefRangeEnd = 1226055, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -917,7 +1023,7 @@ public static class SaveGameServiceAwaitableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Advances the state stored in this box.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -930,7 +1036,7 @@ public static class SaveGameServiceAwaitableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._OpenSlotAsync_d__5.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1056,7 +1162,7 @@ public static class SaveGameServiceAwaitableExtensions
         *ptr = (service != null) ? service.Pointer : IntPtr.Zero;
         // The instance pointer is zero because the target is static. exc must be checked before
         // the result is used.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions.NativeMethodInfoPtr_WaitUntilNotBusy_Private_Static_Awaitable_ISaveGameService_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions.NativeMethodInfoPtr_WaitUntilNotBusy_Private_Static_Awaitable_ISaveGameService_0, IntPtr.Zero, (void**)ptr, out exc);
         // Rethrows a native fault before the returned pointer is looked at.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr arg = intPtr;
@@ -1092,6 +1198,20 @@ public static class SaveGameServiceAwaitableExtensions
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _WaitUntilNotBusy_d__6()
+        {
+            // The outer class is static, so its class pointer is looked up again here to find
+            // this nested state machine by its native name.
+            Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Pellatia.Platform.SaveGame.Extensions.dll", "Pellatia.Platform.SaveGame.Extensions", "SaveGameServiceAwaitableExtensions"), "<WaitUntilNotBusy>d__6");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr);
+            SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr, "<>1__state");
+            SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr, "<>t__builder");
+            SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeFieldInfoPtr_service = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr, "service");
+            SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr, "<>u__1");
+            SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr, 100663329);
+            SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6>.NativeClassPtr, 100663330);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1226139, XrefRangeEnd = 1226168, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
@@ -1100,7 +1220,7 @@ public static class SaveGameServiceAwaitableExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Advances the state stored in this box.
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1113,7 +1233,7 @@ public static class SaveGameServiceAwaitableExtensions
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)((stateMachine != null) ? stateMachine.Pointer : IntPtr.Zero);
-            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(SaveGameServiceAwaitableExtensions._WaitUntilNotBusy_d__6.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -95,7 +95,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 var __args = (void**)null;
                 // Buffer's getter is final, so its method info is invoked directly with no virtual
                 // lookup.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buffer_Public_Virtual_Final_New_get_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buffer_Public_Virtual_Final_New_get_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A null native list comes back as null instead of a wrapper.
                 return __result == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.FastList<byte>)null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.FastList<byte>>(__result);
@@ -110,7 +110,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 // A null value passes a zero pointer, so the native setter receives null.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 *(IntPtr*)__args = intPtr;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Buffer_Public_Virtual_Final_New_set_Void_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Buffer_Public_Virtual_Final_New_set_Void_FastList_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -126,7 +126,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 // Version is abstract, so the override is looked up on the runtime object's class
                 // before the call. Invoking the abstract method info itself would not reach an
                 // implementation.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The invoke returns a boxed uint, which is unboxed and read here. This assumes
                 // the native override never returns a null box.
@@ -143,7 +143,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 var __exception = default(IntPtr);
                 var __args = (void**)null;
                 // Same virtual lookup as Version, because SegmentName is abstract too.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SegmentName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SegmentName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native string is converted to a managed string.
                 return IL2CPP.Il2CppStringToManaged(__result);
@@ -159,7 +159,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 *(IntPtr*)__args = intPtr;
                 // The setter is abstract, so it is dispatched to the runtime override as well.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SegmentName_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SegmentName_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -173,7 +173,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(IntPtr);
                 var __args = (void**)null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Handles both reference and value T. The invoke result is an object pointer,
                 // which for a value T is a boxed copy, and that is why the flags differ from the
@@ -191,7 +191,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
             var __args = (void**)null;
             // Serialise is final, so it is called directly. Any native exception is rethrown on
             // the managed side just below.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialise_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -203,7 +203,7 @@ namespace Pellatia.Platform.SaveGame.Extensions
             var __args = (void**)null;
             // The protected native constructor is invoked explicitly, because il2cpp_object_new
             // does not run it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -1,0 +1,11 @@
+// Stand-in for TextMesh Pro's TMP_Dropdown (a Selectable).
+using System;
+using UnityEngine.UI;
+
+namespace TMPro
+{
+    public class TMP_Dropdown : Selectable
+    {
+        public TMP_Dropdown(IntPtr pointer) : base(pointer) { }
+    }
+}
