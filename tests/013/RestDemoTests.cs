@@ -265,6 +265,19 @@ namespace Tests.P013
         }
 
         [Fact]
+        public void InterferencesDemoStartStopsAtAnEmptyLayerListWithoutLoadingTheSky()
+        {
+            bool loaded = false;
+            On<InterferencesSettings>(100663878, (self, args) => { loaded = true; return IntPtr.Zero; });
+            var demo = Add<InterferencesDemo>();
+            EngineHost.Frame();
+
+            var settings = (InterferencesSettings)typeof(InterferencesDemo).GetField("settings", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(demo);
+            Assert.Null(settings.Layers);
+            Assert.False(loaded);
+        }
+
+        [Fact]
         public void InterferencesDemoBuildsItsStylesOnceAndKeepsLabelsWhite()
         {
             var demo = Add<InterferencesDemo>();
