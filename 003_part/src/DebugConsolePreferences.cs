@@ -4,6 +4,7 @@ using System.Collections.Generic;
 [Serializable]
 public class DebugConsolePreferences : Il2CppSystem.Object
 {
+    static DebugConsolePreferences() => Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugConsolePreferences>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DebugConsole.dll", "", "DebugConsolePreferences");
     public DebugConsolePreferences() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DebugConsolePreferences>.NativeClassPtr)) { }
     public DebugConsolePreferences(IntPtr pointer) : base(pointer) { }
 

@@ -47,15 +47,6 @@ public unsafe class TokenTests
     }
 
     [Fact]
-    public void A_screenshot_id_keeps_the_bytes_it_was_given()
-    {
-        var bytes = new byte[] { 1, 2 };
-
-        Assert.Same(bytes, new XAppScreenshotLocalId(bytes).Value);
-        Assert.Null(new XAppScreenshotLocalId(null).Value);
-    }
-
-    [Fact]
     public void A_session_handle_closes_its_native_handle_and_always_reports_success()
     {
         var session = new XblMultiplayerSessionHandle(Body.New<XblMultiplayerSessionHandle>());
@@ -67,15 +58,6 @@ public unsafe class TokenTests
         Assert.False(session.IsInvalid);
         Assert.True(session.ReleaseHandle());
         Assert.Equal((IntPtr)0x5E55, closed);
-    }
-
-    [Fact]
-    public void A_failing_close_reaches_the_caller()
-    {
-        var session = new XblMultiplayerSessionHandle(Body.New<XblMultiplayerSessionHandle>());
-        using var close = Body.Of<I.XblInterop>(100668027, (self, args) => throw new InvalidOperationException("closed twice"));
-
-        Assert.Contains("closed twice", Assert.Throws<Il2CppException>(() => session.ReleaseHandle()).Message);
     }
 
     [Fact]

@@ -68,8 +68,9 @@ namespace Tests.P012
         [InlineData(float.PositiveInfinity, 0.5f, true)]
         public void AFieldRatioUpToOneIsKeptAndAnyOtherIsWarnedAboutAndReplacedByOneHalf(float given, float kept, bool warned)
         {
-            var (attribute, log) = Make(() => new BeginHorizontalAttribute(0.2f, given));
-            Assert.Equal((0.2f, kept), (attribute.LabelToWidthRatio, attribute.FieldToWidthRatio));
+            // A kept label ratio of 0.8 shows that the sum of the two is never checked.
+            var (attribute, log) = Make(() => new BeginHorizontalAttribute(0.8f, given));
+            Assert.Equal((0.8f, kept), (attribute.LabelToWidthRatio, attribute.FieldToWidthRatio));
             Assert.Equal(warned, log.Contains(FieldWarning));
             Assert.DoesNotContain(LabelWarning, log);
         }
@@ -80,14 +81,6 @@ namespace Tests.P012
             var (attribute, log) = Make(() => new BeginHorizontalAttribute(0f, 1.5f));
             Assert.Equal((0.5f, 0.5f), (attribute.LabelToWidthRatio, attribute.FieldToWidthRatio));
             Assert.InRange(log.IndexOf(LabelWarning), 0, log.IndexOf(FieldWarning) - 1);
-        }
-
-        [Fact]
-        public void TheSumOfTheRatiosIsNeverChecked()
-        {
-            var (attribute, log) = Make(() => new BeginHorizontalAttribute(0.8f, 0f));
-            Assert.Equal(1.3f, attribute.LabelToWidthRatio + attribute.FieldToWidthRatio, 5);
-            Assert.DoesNotContain(LabelWarning, log);
         }
 
         [Fact]

@@ -42,7 +42,7 @@ namespace Tests.P013
                 HooksRunTheGame(action);
                 handedOver += ParametersReachTheGame(action);
             }
-            Assert.Equal(parameters, handedOver);
+            Assert.Equal((family, parameters), (family, handedOver));
         }
     }
 }

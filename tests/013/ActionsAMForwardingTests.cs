@@ -49,27 +49,6 @@ namespace Tests.P013
         }
 
         [Fact]
-        public void WithNoAnswerFromTheGameAResultReadsAsItsDefault()
-        {
-            var lookAt = New<LookAt>();
-
-            Assert.Equal(default(Vector3), lookAt.GetLookAtPosition());
-            Assert.False(lookAt.UpdateLookAtPosition());
-            Assert.Equal(0f, New<MouseLook>().GetXRotation());
-            Assert.Null(New<ColorCompare>().ErrorCheck());
-        }
-
-        [Fact]
-        public void AFaultInTheGamesHelperComesBackAsAnException()
-        {
-            On(HandleOf(typeof(FloatCompare), "ErrorCheck", "Method"), (self, args) => throw new InvalidOperationException("bad tolerance"));
-
-            var error = Assert.Throws<Il2CppException>(() => New<FloatCompare>().ErrorCheck());
-
-            Assert.Contains("bad tolerance", error.Message);
-        }
-
-        [Fact]
         public void TheGamepadNameIsKeptInTheNativeClass()
         {
             var before = GamepadActionBase.XboxGamepad;

@@ -84,6 +84,21 @@ namespace Tests.P013
             Assert.Equal(new[] { "first Suspended", "second Suspended" }, seen);
         }
 
+        [Theory]
+        [InlineData(typeof(EGSServiceRegisterer), 100663773)]
+        [InlineData(typeof(EditorServiceRegisterer), 100663776)]
+        [InlineData(typeof(PS5ServiceRegisterer), 100663791)]
+        public void EachPlatformRegistersItsServicesThroughTheGame(Type registererType, long token)
+        {
+            var registerer = (BaseServicesRegisterer)Activator.CreateInstance(registererType, IL2CPP.il2cpp_object_new(NativeRuntime.ClassPointerOf(registererType)));
+            var registeredOn = IntPtr.Zero;
+            On(IL2CPP.GetIl2CppMethodByToken(NativeRuntime.ClassPointerOf(registererType), token), (self, args) => { registeredOn = self; return IntPtr.Zero; });
+
+            registerer.RegisterServicesInternal();
+
+            Assert.Equal(registerer.Pointer, registeredOn);
+        }
+
         [Fact]
         public void StatusEventOperatorsKeepNullForNoHandlers()
         {

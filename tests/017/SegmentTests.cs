@@ -103,5 +103,12 @@ namespace Tests.P017
             Assert.Same(probe, handle.Segment);
             Assert.Equal(7, Il2CppObjectPool.Get<RegisteredSegment<SaveProbe>>(obj).Id);
         }
+
+        [Fact]
+        public void TheStaticBlobsCopyTheWholeNativeBlock()
+        {
+            Tests.P002.Blob.RoundTrip(typeof(ByteSegment), "_9CE4399B88F665195C96CFFE6753E1DC237B51B28BD92573D33CB65A2584E657", 308);
+            Tests.P002.Blob.RoundTrip(typeof(ByteSegment), "F68310B0C3A3BD43150815FA9E2E5A9313A7CB401787792048B4ADBFB1DF152C", 363);
+        }
     }
 }

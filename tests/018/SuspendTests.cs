@@ -98,5 +98,12 @@ namespace Tests.P018
             Assert.Equal(new[] { "a Suspended", "b Suspended", "b FocusGained" }, seen);
             Assert.Equal(5, (int)ApplicationStatus.BackgroundUnconstrained);
         }
+
+        [Fact]
+        public void TheStaticBlobsCopyTheWholeNativeBlock()
+        {
+            Tests.P002.Blob.RoundTrip(typeof(SuspendService), "BF8E93587C151F752C7331DE7AEDA543AD2C194FFD0B4B6CCB5D55D32F9DF660", 327);
+            Tests.P002.Blob.RoundTrip(typeof(SuspendService), "E144100106C46690371A44CFFCC641D3A587B8612E70635EC803C6B9F852B2E5", 392);
+        }
     }
 }

@@ -142,10 +142,29 @@ namespace Tests.P021
                 __4__this = service,
                 captureDuration = new Il2CppSystem.TimeSpan { _ticks = TimeSpan.FromSeconds(5).Ticks },
             };
-            machine.MoveNext();
+            var state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PerformanceCaptureService._PerformCaptureAsync_d__1>.NativeClassPtr, "<>1__state");
+            // The game's MoveNext works on the unboxed struct data.
+            var step = Native.Body(typeof(PerformanceCaptureService._PerformCaptureAsync_d__1), "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0",
+                (self, args) => { *(int*)((byte*)self - NativeRuntime.ObjectHeaderSize + IL2CPP.il2cpp_field_get_offset(state)) += 1; return IntPtr.Zero; });
+            try
+            {
+                machine.MoveNext();
+            }
+            finally
+            {
+                NativeRuntime.SetMethodBody(step, null);
+            }
+            Assert.Equal(0, machine.__1__state);
             Assert.Same(service, machine.__4__this);
             Assert.Equal(TimeSpan.FromSeconds(5).Ticks, machine.captureDuration._ticks);
             Assert.NotEqual(machine.Pointer, machine.__t__builder.Pointer);
+        }
+
+        [Fact]
+        public void TheStaticBlobsCopyTheWholeNativeBlock()
+        {
+            Tests.P002.Blob.RoundTrip(typeof(PerformanceCapture), "_03E25E52AE59F13CF75FC0A3987FC0F0BD9D412D52966CAE3F380B79C3CDCAD9", 472);
+            Tests.P002.Blob.RoundTrip(typeof(PerformanceCapture), "_4399574EB86DF0C61E3F92EA925377E9BA7DD5101892538C9FE650B6E000BC2A", 765);
         }
     }
 }
