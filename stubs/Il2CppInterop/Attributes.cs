@@ -3,6 +3,11 @@ using System;
 
 namespace Il2CppInterop.Common.Attributes
 {
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Enum | AttributeTargets.Delegate, Inherited = false)]
+    public class GeneratedByIl2CppInteropAttribute : Attribute
+    {
+    }
+
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
     public class CallerCountAttribute : Attribute
     {

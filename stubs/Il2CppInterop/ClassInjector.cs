@@ -7,12 +7,6 @@ namespace Il2CppInterop.Runtime.Injection
     {
         public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
 
-        public static void RegisterTypeInIl2Cpp(Type type)
-        {
-            if (!IsTypeRegisteredInIl2Cpp(type))
-                NativeRuntime.ClassForManaged(type);
-        }
-
-        public static bool IsTypeRegisteredInIl2Cpp(Type type) => NativeRuntime.IsManagedTypeBound(type);
+        public static void RegisterTypeInIl2Cpp(Type type) => NativeRuntime.ClassForManaged(type);
     }
 }

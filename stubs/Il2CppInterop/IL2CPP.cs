@@ -52,10 +52,6 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => method;
 
-        public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(elementTypeInfo, (long)length, IntPtr.Size);
-
-        public static IntPtr il2cpp_string_new(string str) => NativeRuntime.NewString(str);
-
         public static IntPtr ManagedStringToIl2Cpp(string str) => NativeRuntime.NewString(str);
 
         public static string Il2CppStringToManaged(IntPtr il2CppString) => NativeRuntime.ReadString(il2CppString);

@@ -4,6 +4,12 @@ using System.Runtime.CompilerServices;
 
 namespace Il2CppInterop.Runtime
 {
+    public static class Il2CppClassPointerStore
+    {
+        /// <summary>The native class of a managed type known only at run time.</summary>
+        public static IntPtr GetNativeClassPointer(Type type) => NativeRuntime.ClassPointerOf(type);
+    }
+
     public static class Il2CppClassPointerStore<T>
     {
         static IntPtr nativeClassPtr;

@@ -18,8 +18,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
-        public bool WasCollected => pointer == IntPtr.Zero;
-
         public T TryCast<T>() where T : Il2CppObjectBase
         {
             if (this is T same)

@@ -180,12 +180,6 @@ namespace Il2CppInterop.Runtime
             return info.Handle;
         }
 
-        internal static bool IsManagedTypeBound(Type managed)
-        {
-            lock (Gate)
-                return ClassesByManaged.ContainsKey(managed);
-        }
-
         static IntPtr ArrayClass(IntPtr element)
         {
             var el = ClassOf(element);
@@ -447,6 +441,25 @@ namespace Il2CppInterop.Runtime
 
         internal static IntPtr MethodByName(IntPtr klass, string name, int parameters)
             => Method(klass, -(long)(((uint)name.GetHashCode()) * 64L + parameters));
+
+        static readonly Dictionary<string, IntPtr> GenericMethods = new Dictionary<string, IntPtr>();
+
+        /// <summary>The instance of a generic method for these type arguments; one stable method handle per set.</summary>
+        public static IntPtr MakeGenericMethod(IntPtr definition, IntPtr[] arguments)
+        {
+            lock (Gate)
+            {
+                if (!Methods.TryGetValue(definition, out var def))
+                    return IntPtr.Zero;
+                var key = definition + "[" + string.Join(",", arguments) + "]";
+                if (GenericMethods.TryGetValue(key, out var known))
+                    return known;
+                var info = new MethodInfo { Handle = NewHandle(), Owner = def.Owner, Token = def.Token };
+                Methods[info.Handle] = info;
+                GenericMethods[key] = info.Handle;
+                return info.Handle;
+            }
+        }
 
         /// <summary>Registers what the game runs for a method; null removes it.</summary>
         public static void SetMethodBody(IntPtr method, MethodBody body)

@@ -19,7 +19,7 @@ namespace Tests.P002
 
         /// <summary>The address of an object's field, as the game writes it.</summary>
         public static IntPtr FieldOf<T>(IntPtr obj, string name)
-            => obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name));
+            => Tests.Support.Body.Field<T>(obj, name);
 
         sealed class Removal : IDisposable
         {

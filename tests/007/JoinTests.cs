@@ -1,4 +1,5 @@
 using System;
+using Tests.Support;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Unity.XGamingRuntime;

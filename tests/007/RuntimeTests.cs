@@ -1,4 +1,5 @@
 using System;
+using Tests.Support;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.XGamingRuntime;

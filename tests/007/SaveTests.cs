@@ -1,4 +1,5 @@
 using System;
+using Tests.Support;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,5 @@
 using System;
+using Tests.Support;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using Unity.XGamingRuntime;

@@ -27,7 +27,7 @@ namespace Tests.P012
 
         /// <summary>The place of a field of class T in a native object, as the game's code reaches it.</summary>
         public static void* Slot<T>(IntPtr obj, string field)
-            => (byte*)obj + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field));
+            => (void*)Tests.Support.Body.Field<T>(obj, field);
 
         public static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
     }

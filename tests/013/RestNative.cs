@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -41,11 +40,7 @@ namespace Tests.P013
             return method;
         }
 
-        protected static IntPtr Handle(Type proxy, string field)
-        {
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(proxy.TypeHandle);
-            return (IntPtr)proxy.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        }
+        protected static IntPtr Handle(Type proxy, string field) => Tests.Support.Native.Handle(proxy, field);
 
         /// <summary>Address of a native field of an object, as the game lays it out.</summary>
         protected static unsafe IntPtr FieldAddress(Il2CppObjectBase obj, Type proxy, string handleField)

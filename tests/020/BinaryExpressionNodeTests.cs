@@ -1,9 +1,9 @@
 using System;
+using Tests.Support;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using PlayMaker.ConditionalExpression.Ast;
 using QuavoriaGames.PlayMaker;
-using Tests.P004;
 using UnityEngine;
 using Xunit;
 

@@ -1,11 +1,11 @@
 using System;
+using Tests.Support;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using PlayMaker.ConditionalExpression;
 using PlayMaker.ConditionalExpression.Ast;
 using PlayMaker.ConditionalExpression.Lexer;
 using QuavoriaGames.PlayMaker;
-using Tests.P004;
 using Xunit;
 
 namespace Tests.P020;

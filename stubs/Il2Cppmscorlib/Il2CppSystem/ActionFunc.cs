@@ -1,6 +1,5 @@
 // Stand-in for the game's System.Action and System.Func delegates.
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -10,12 +9,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Action>.NativeClassPtr, 1);
         public Action(IntPtr pointer) : base(pointer) { }
-        public unsafe void Invoke()
-        {
-            var args = stackalloc void*[1];
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
+        public void Invoke() => NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(void));
         public static implicit operator Action(System.Action d) => DelegateSupport.ConvertDelegate<Action>(d);
     }
 
@@ -23,15 +17,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, 1);
         public Action(IntPtr pointer) : base(pointer) { }
-        public unsafe void Invoke(T arg1)
-        {
-            var args = stackalloc void*[1];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
+        public void Invoke(T arg1) => NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(void), (typeof(T), arg1));
         public static implicit operator Action<T>(System.Action<T> d) => DelegateSupport.ConvertDelegate<Action<T>>(d);
     }
 
@@ -39,18 +25,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, 1);
         public Action(IntPtr pointer) : base(pointer) { }
-        public unsafe void Invoke(T1 arg1, T2 arg2)
-        {
-            var args = stackalloc void*[2];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T1).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var a1 = arg2; object b1 = a1;
-            var p1 = b1 is Il2CppObjectBase o1 ? o1.Pointer : b1 is string s1 ? IL2CPP.ManagedStringToIl2Cpp(s1) : IntPtr.Zero;
-            args[1] = typeof(T2).IsValueType ? Unsafe.AsPointer(ref a1) : (void*)p1;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
+        public void Invoke(T1 arg1, T2 arg2) => NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(void), (typeof(T1), arg1), (typeof(T2), arg2));
         public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
     }
 
@@ -58,21 +33,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr, 1);
         public Action(IntPtr pointer) : base(pointer) { }
-        public unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3)
-        {
-            var args = stackalloc void*[3];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T1).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var a1 = arg2; object b1 = a1;
-            var p1 = b1 is Il2CppObjectBase o1 ? o1.Pointer : b1 is string s1 ? IL2CPP.ManagedStringToIl2Cpp(s1) : IntPtr.Zero;
-            args[1] = typeof(T2).IsValueType ? Unsafe.AsPointer(ref a1) : (void*)p1;
-            var a2 = arg3; object b2 = a2;
-            var p2 = b2 is Il2CppObjectBase o2 ? o2.Pointer : b2 is string s2 ? IL2CPP.ManagedStringToIl2Cpp(s2) : IntPtr.Zero;
-            args[2] = typeof(T3).IsValueType ? Unsafe.AsPointer(ref a2) : (void*)p2;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
+        public void Invoke(T1 arg1, T2 arg2, T3 arg3) => NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(void), (typeof(T1), arg1), (typeof(T2), arg2), (typeof(T3), arg3));
         public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
     }
 
@@ -80,24 +41,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr, 1);
         public Action(IntPtr pointer) : base(pointer) { }
-        public unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
-        {
-            var args = stackalloc void*[4];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T1).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var a1 = arg2; object b1 = a1;
-            var p1 = b1 is Il2CppObjectBase o1 ? o1.Pointer : b1 is string s1 ? IL2CPP.ManagedStringToIl2Cpp(s1) : IntPtr.Zero;
-            args[1] = typeof(T2).IsValueType ? Unsafe.AsPointer(ref a1) : (void*)p1;
-            var a2 = arg3; object b2 = a2;
-            var p2 = b2 is Il2CppObjectBase o2 ? o2.Pointer : b2 is string s2 ? IL2CPP.ManagedStringToIl2Cpp(s2) : IntPtr.Zero;
-            args[2] = typeof(T3).IsValueType ? Unsafe.AsPointer(ref a2) : (void*)p2;
-            var a3 = arg4; object b3 = a3;
-            var p3 = b3 is Il2CppObjectBase o3 ? o3.Pointer : b3 is string s3 ? IL2CPP.ManagedStringToIl2Cpp(s3) : IntPtr.Zero;
-            args[3] = typeof(T4).IsValueType ? Unsafe.AsPointer(ref a3) : (void*)p3;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
+        public void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(void), (typeof(T1), arg1), (typeof(T2), arg2), (typeof(T3), arg3), (typeof(T4), arg4));
         public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(d);
     }
 
@@ -105,13 +49,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, 1);
         public Func(IntPtr pointer) : base(pointer) { }
-        public unsafe TResult Invoke()
-        {
-            var args = stackalloc void*[1];
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return typeof(TResult).IsValueType ? (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)IL2CPP.il2cpp_object_unbox(result)) : (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)result);
-        }
+        public TResult Invoke() => (TResult)NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(TResult));
         public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
     }
 
@@ -119,16 +57,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr, 1);
         public Func(IntPtr pointer) : base(pointer) { }
-        public unsafe TResult Invoke(T arg1)
-        {
-            var args = stackalloc void*[1];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return typeof(TResult).IsValueType ? (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)IL2CPP.il2cpp_object_unbox(result)) : (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)result);
-        }
+        public TResult Invoke(T arg1) => (TResult)NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(TResult), (typeof(T), arg1));
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
     }
 
@@ -136,19 +65,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr, 1);
         public Func(IntPtr pointer) : base(pointer) { }
-        public unsafe TResult Invoke(T1 arg1, T2 arg2)
-        {
-            var args = stackalloc void*[2];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T1).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var a1 = arg2; object b1 = a1;
-            var p1 = b1 is Il2CppObjectBase o1 ? o1.Pointer : b1 is string s1 ? IL2CPP.ManagedStringToIl2Cpp(s1) : IntPtr.Zero;
-            args[1] = typeof(T2).IsValueType ? Unsafe.AsPointer(ref a1) : (void*)p1;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return typeof(TResult).IsValueType ? (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)IL2CPP.il2cpp_object_unbox(result)) : (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)result);
-        }
+        public TResult Invoke(T1 arg1, T2 arg2) => (TResult)NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(TResult), (typeof(T1), arg1), (typeof(T2), arg2));
         public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(d);
     }
 
@@ -156,22 +73,7 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Func<T1, T2, T3, TResult>>.NativeClassPtr, 1);
         public Func(IntPtr pointer) : base(pointer) { }
-        public unsafe TResult Invoke(T1 arg1, T2 arg2, T3 arg3)
-        {
-            var args = stackalloc void*[3];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T1).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var a1 = arg2; object b1 = a1;
-            var p1 = b1 is Il2CppObjectBase o1 ? o1.Pointer : b1 is string s1 ? IL2CPP.ManagedStringToIl2Cpp(s1) : IntPtr.Zero;
-            args[1] = typeof(T2).IsValueType ? Unsafe.AsPointer(ref a1) : (void*)p1;
-            var a2 = arg3; object b2 = a2;
-            var p2 = b2 is Il2CppObjectBase o2 ? o2.Pointer : b2 is string s2 ? IL2CPP.ManagedStringToIl2Cpp(s2) : IntPtr.Zero;
-            args[2] = typeof(T3).IsValueType ? Unsafe.AsPointer(ref a2) : (void*)p2;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return typeof(TResult).IsValueType ? (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)IL2CPP.il2cpp_object_unbox(result)) : (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)result);
-        }
+        public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => (TResult)NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(TResult), (typeof(T1), arg1), (typeof(T2), arg2), (typeof(T3), arg3));
         public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(d);
     }
 
@@ -179,25 +81,26 @@ namespace Il2CppSystem
     {
         static readonly IntPtr NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Func<T1, T2, T3, T4, TResult>>.NativeClassPtr, 1);
         public Func(IntPtr pointer) : base(pointer) { }
-        public unsafe TResult Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
-        {
-            var args = stackalloc void*[4];
-            var a0 = arg1; object b0 = a0;
-            var p0 = b0 is Il2CppObjectBase o0 ? o0.Pointer : b0 is string s0 ? IL2CPP.ManagedStringToIl2Cpp(s0) : IntPtr.Zero;
-            args[0] = typeof(T1).IsValueType ? Unsafe.AsPointer(ref a0) : (void*)p0;
-            var a1 = arg2; object b1 = a1;
-            var p1 = b1 is Il2CppObjectBase o1 ? o1.Pointer : b1 is string s1 ? IL2CPP.ManagedStringToIl2Cpp(s1) : IntPtr.Zero;
-            args[1] = typeof(T2).IsValueType ? Unsafe.AsPointer(ref a1) : (void*)p1;
-            var a2 = arg3; object b2 = a2;
-            var p2 = b2 is Il2CppObjectBase o2 ? o2.Pointer : b2 is string s2 ? IL2CPP.ManagedStringToIl2Cpp(s2) : IntPtr.Zero;
-            args[2] = typeof(T3).IsValueType ? Unsafe.AsPointer(ref a2) : (void*)p2;
-            var a3 = arg4; object b3 = a3;
-            var p3 = b3 is Il2CppObjectBase o3 ? o3.Pointer : b3 is string s3 ? IL2CPP.ManagedStringToIl2Cpp(s3) : IntPtr.Zero;
-            args[3] = typeof(T4).IsValueType ? Unsafe.AsPointer(ref a3) : (void*)p3;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Pointer, args, out var exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return typeof(TResult).IsValueType ? (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)IL2CPP.il2cpp_object_unbox(result)) : (TResult)NativeRuntime.FromNative(typeof(TResult), (void*)result);
-        }
+        public TResult Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => (TResult)NativeInvoke.Run(this, NativeMethodInfoPtr_Invoke, typeof(TResult), (typeof(T1), arg1), (typeof(T2), arg2), (typeof(T3), arg3), (typeof(T4), arg4));
         public static implicit operator Func<T1, T2, T3, T4, TResult>(System.Func<T1, T2, T3, T4, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, T4, TResult>>(d);
+    }
+
+    /// <summary>Invokes a native delegate: each argument goes in its native slot (a value by pointer, an object as itself).</summary>
+    static class NativeInvoke
+    {
+        public static unsafe object Run(Il2CppObjectBase target, IntPtr invoke, System.Type result, params (System.Type Type, object Value)[] arguments)
+        {
+            var args = stackalloc void*[System.Math.Max(1, arguments.Length)];
+            for (int i = 0; i < arguments.Length; i++)
+            {
+                var native = NativeRuntime.ToNative(arguments[i].Type, arguments[i].Value);
+                args[i] = arguments[i].Type.IsValueType ? (void*)IL2CPP.il2cpp_object_unbox(native) : (void*)native;
+            }
+            var value = IL2CPP.il2cpp_runtime_invoke(invoke, target.Pointer, args, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            if (result == typeof(void))
+                return null;
+            return NativeRuntime.FromNative(result, result.IsValueType ? (void*)IL2CPP.il2cpp_object_unbox(value) : (void*)value);
+        }
     }
 }

@@ -12,7 +12,5 @@ namespace Il2CppSystem
         public Object() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
 
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
-
-        public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
     }
 }
