@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Text;
 
 namespace Il2CppInterop.Runtime
 {
@@ -29,8 +28,7 @@ namespace Il2CppInterop.Runtime
         {
             public IntPtr Handle, TypeHandle;
             public string Image, Namespace, Name;
-            public ClassInfo Outer, Base, ElementClass, GenericDefinition;
-            public ClassInfo[] GenericArguments;
+            public ClassInfo Outer, Base, GenericDefinition;
             public Type Managed;
             public int OwnSize;
             public bool BaseLinked;
@@ -40,8 +38,6 @@ namespace Il2CppInterop.Runtime
         internal sealed class FieldInfo
         {
             public IntPtr Handle;
-            public ClassInfo Owner;
-            public string Name;
             public int Offset;
             public bool HasStatic;
             public IntPtr StaticReference;
@@ -51,8 +47,6 @@ namespace Il2CppInterop.Runtime
         sealed class MethodInfo
         {
             public IntPtr Handle;
-            public ClassInfo Owner;
-            public long Token;
             public MethodBody Body;
         }
 
@@ -65,7 +59,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<IntPtr, FieldInfo> Fields = new Dictionary<IntPtr, FieldInfo>();
         static readonly Dictionary<(IntPtr, long), MethodInfo> MethodsByToken = new Dictionary<(IntPtr, long), MethodInfo>();
         static readonly Dictionary<IntPtr, MethodInfo> Methods = new Dictionary<IntPtr, MethodInfo>();
-        static readonly Dictionary<IntPtr, int> ObjectSizes = new Dictionary<IntPtr, int>();
+        static readonly HashSet<IntPtr> Objects = new HashSet<IntPtr>();
         static readonly ConcurrentDictionary<IntPtr, Delegate> ManagedDelegates = new ConcurrentDictionary<IntPtr, Delegate>();
         static readonly ConcurrentDictionary<IntPtr, Exception> ManagedExceptions = new ConcurrentDictionary<IntPtr, Exception>();
         static readonly IntPtr ZeroBuffer = (IntPtr)NativeMemory.AllocZeroed(1 << 16);
@@ -109,14 +103,10 @@ namespace Il2CppInterop.Runtime
             var def = ClassOf(definition);
             if (def == null)
                 return IntPtr.Zero;
-            var args = arguments.Select(ClassOf).ToArray();
             var name = def.Name + "[" + string.Join(",", arguments.Select(a => a.ToString())) + "]";
             var info = Class(def.Image, def.Namespace, name, def.Outer);
             lock (Gate)
-            {
                 info.GenericDefinition = def;
-                info.GenericArguments = args;
-            }
             return info.Handle;
         }
 
@@ -184,7 +174,6 @@ namespace Il2CppInterop.Runtime
         {
             var el = ClassOf(element);
             var info = Class(el?.Image ?? "mscorlib.dll", el?.Namespace ?? "System", (el?.Name ?? "Object") + "[]");
-            info.ElementClass = el;
             return info.Handle;
         }
 
@@ -224,7 +213,7 @@ namespace Il2CppInterop.Runtime
                 for (var c = owner; c != null; c = c.Base)
                     if (FieldsByName.TryGetValue((c.Handle, name), out var found))
                         return found.Handle;
-                var info = new FieldInfo { Handle = NewHandle(), Owner = owner, Name = name };
+                var info = new FieldInfo { Handle = NewHandle() };
                 var size = (FieldSize(owner.Managed, name) + 7) & ~7;
                 info.Offset = ObjectHeaderSize + SizeBefore(owner.Base) + owner.OwnSize;
                 owner.OwnSize += size;
@@ -261,11 +250,13 @@ namespace Il2CppInterop.Runtime
             if (type == typeof(bool))
                 return 1;
             if (type.IsValueType)
-                return (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null);
+                return SizeOf(type);
             if (type.IsClass && IsValueClass(type) && ClassOf(ClassPointerOf(type)) is ClassInfo inline)
                 return ValueSize(inline);
             return IntPtr.Size;
         }
+
+        static int SizeOf(Type valueType) => (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(valueType).Invoke(null, null);
 
         internal static uint FieldOffset(IntPtr field)
         {
@@ -285,7 +276,7 @@ namespace Il2CppInterop.Runtime
         {
             var t = info?.Managed;
             if (t != null && t.IsValueType)
-                return Math.Max(1, (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null));
+                return Math.Max(1, SizeOf(t));
             if (IsValueClass(info?.Managed))
                 lock (Gate)
                     return SizeBefore(info);
@@ -306,7 +297,7 @@ namespace Il2CppInterop.Runtime
             var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
             *(IntPtr*)obj = klass;
             lock (Gate)
-                ObjectSizes[obj] = size;
+                Objects.Add(obj);
             return obj;
         }
 
@@ -319,7 +310,7 @@ namespace Il2CppInterop.Runtime
         internal static bool IsObject(IntPtr ptr)
         {
             lock (Gate)
-                return ObjectSizes.ContainsKey(ptr);
+                return Objects.Contains(ptr);
         }
 
         internal static IntPtr Box(IntPtr klass, IntPtr data)
@@ -432,7 +423,7 @@ namespace Il2CppInterop.Runtime
             {
                 if (MethodsByToken.TryGetValue((klass, token), out var found))
                     return found.Handle;
-                var info = new MethodInfo { Handle = NewHandle(), Owner = ClassOf(klass), Token = token };
+                var info = new MethodInfo { Handle = NewHandle() };
                 MethodsByToken[(klass, token)] = info;
                 Methods[info.Handle] = info;
                 return info.Handle;
@@ -449,12 +440,12 @@ namespace Il2CppInterop.Runtime
         {
             lock (Gate)
             {
-                if (!Methods.TryGetValue(definition, out var def))
+                if (!Methods.ContainsKey(definition))
                     return IntPtr.Zero;
                 var key = definition + "[" + string.Join(",", arguments) + "]";
                 if (GenericMethods.TryGetValue(key, out var known))
                     return known;
-                var info = new MethodInfo { Handle = NewHandle(), Owner = def.Owner, Token = def.Token };
+                var info = new MethodInfo { Handle = NewHandle() };
                 Methods[info.Handle] = info;
                 GenericMethods[key] = info.Handle;
                 return info.Handle;

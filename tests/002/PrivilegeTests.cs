@@ -7,6 +7,7 @@ using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
 using Pellatia.Platform.Privileges;
 using Pellatia.Platform.User;
+using Tests.Support;
 using Xunit;
 using NativeList = Il2CppSystem.Collections.Generic.List<Pellatia.Platform.Privileges.PlatformPrivilege>;
 using PrivilegeMap = Il2CppSystem.Collections.Generic.Dictionary<Pellatia.Platform.Privileges.PlatformPrivilege, bool>;
@@ -21,9 +22,9 @@ namespace Tests.P002
         const string IfaceCheck = "NativeMethodInfoPtr_CheckPrivilegesAsync_Public_Abstract_Virtual_New_Task_1_PrivilegeCheckResult_IUser_List_1_PlatformPrivilege_CancellationToken_0";
         static readonly Type Base = typeof(BasePlatformPrivilegeService<IUser>);
 
-        static IUser User() => Game.New(p => new IUser(p));
-        static CancellationToken Token() => Game.New(p => new CancellationToken(p));
-        static Task<PrivilegeCheckResult> NewTask() => Game.New(p => new Task<PrivilegeCheckResult>(p));
+        static IUser User() => new IUser(Body.New<IUser>());
+        static CancellationToken Token() => new CancellationToken(Body.New<CancellationToken>());
+        static Task<PrivilegeCheckResult> NewTask() => new Task<PrivilegeCheckResult>(Body.New<Task<PrivilegeCheckResult>>());
 
         [Fact]
         public void ACheckPassesUserListAndTokenInOrderAndWrapsTheGamesTask()
@@ -36,9 +37,9 @@ namespace Tests.P002
             // The game's check: answers only for this service, user, list and the token's unboxed value.
             NativeRuntime.MethodBody body = (self, args) => self == service.Pointer && (IntPtr)args[0] == user.Pointer && (IntPtr)args[1] == list.Pointer
                 && (IntPtr)args[2] == token.Pointer + NativeRuntime.ObjectHeaderSize ? task.Pointer : IntPtr.Zero;
-            using (Game.On(typeof(NullPrivilegeService), NullInternal, body))
-            using (Game.On(Base, Check, body))
-            using (Game.On(typeof(IPlatformPrivilegeService), IfaceCheck, body))
+            using (Body.Of(typeof(NullPrivilegeService), NullInternal, body))
+            using (Body.Of(Base, Check, body))
+            using (Body.Of(typeof(IPlatformPrivilegeService), IfaceCheck, body))
             {
                 Assert.Same(task, service.CheckPrivilegesInternalAsync(user, list, token));
                 Assert.Same(task, ((BasePlatformPrivilegeService<IUser>)service).CheckPrivilegesInternalAsync(user, list, token));
@@ -55,7 +56,7 @@ namespace Tests.P002
             var service = new BasePlatformPrivilegeService<IUser>();
             var user = User();
             var task = NewTask();
-            using (Game.On(Base, Internal, (self, args) => (IntPtr)args[0] == user.Pointer ? task.Pointer : IntPtr.Zero))
+            using (Body.Of(Base, Internal, (self, args) => (IntPtr)args[0] == user.Pointer ? task.Pointer : IntPtr.Zero))
             {
                 Assert.Same(task, service.CheckPrivilegesInternalAsync(user, new NativeList(), Token()));
                 Assert.Null(service.CheckPrivilegesInternalAsync(User(), null, Token()));
@@ -67,8 +68,8 @@ namespace Tests.P002
         {
             int calls = 0;
             var service = new NullPrivilegeService();
-            using (Game.On(typeof(NullPrivilegeService), NullInternal, (self, args) => { calls++; throw new InvalidOperationException("no platform"); }))
-            using (Game.On(Base, Check, (self, args) => { calls++; return IntPtr.Zero; }))
+            using (Body.Of(typeof(NullPrivilegeService), NullInternal, (self, args) => { calls++; throw new InvalidOperationException("no platform"); }))
+            using (Body.Of(Base, Check, (self, args) => { calls++; return IntPtr.Zero; }))
             {
                 Assert.Throws<NullReferenceException>(() => service.CheckPrivilegesInternalAsync(User(), new NativeList()));
                 Assert.Throws<NullReferenceException>(() => service.CheckPrivilegesAsync(User(), new NativeList()));
@@ -82,10 +83,10 @@ namespace Tests.P002
         public void ChecksInFlightAreTheGamesAnswerOverItsBackingField()
         {
             var service = new NullPrivilegeService();
-            var field = Game.FieldOf<BasePlatformPrivilegeService<IUser>>(service.Pointer, "<ChecksOnGoing>k__BackingField");
-            NativeRuntime.MethodBody getter = (self, args) => NativeRuntime.Box(*(bool*)Game.FieldOf<BasePlatformPrivilegeService<IUser>>(self, "<ChecksOnGoing>k__BackingField"));
-            using (Game.On(Base, "NativeMethodInfoPtr_get_ChecksOnGoing_Public_Virtual_Final_New_get_Boolean_0", getter))
-            using (Game.On(typeof(IPlatformPrivilegeService), "NativeMethodInfoPtr_get_ChecksOnGoing_Public_Abstract_Virtual_New_get_Boolean_0", getter))
+            var field = Body.Field<BasePlatformPrivilegeService<IUser>>(service.Pointer, "<ChecksOnGoing>k__BackingField");
+            NativeRuntime.MethodBody getter = (self, args) => NativeRuntime.Box(*(bool*)Body.Field<BasePlatformPrivilegeService<IUser>>(self, "<ChecksOnGoing>k__BackingField"));
+            using (Body.Of(Base, "NativeMethodInfoPtr_get_ChecksOnGoing_Public_Virtual_Final_New_get_Boolean_0", getter))
+            using (Body.Of(typeof(IPlatformPrivilegeService), "NativeMethodInfoPtr_get_ChecksOnGoing_Public_Abstract_Virtual_New_get_Boolean_0", getter))
             {
                 Assert.False(service.ChecksOnGoing);
                 service._ChecksOnGoing_k__BackingField = true;
@@ -100,13 +101,13 @@ namespace Tests.P002
         {
             var service = new NullPrivilegeService();
             var user = User();
-            var map = Game.New(p => new PrivilegeMap(p));
-            var cache = Game.New(p => new Il2CppSystem.Collections.Generic.Dictionary<IUser, PrivilegeMap>(p));
-            var field = Game.FieldOf<BasePlatformPrivilegeService<IUser>>(service.Pointer, "_privileges");
-            NativeRuntime.MethodBody clear = (self, args) => { *(IntPtr*)Game.FieldOf<BasePlatformPrivilegeService<IUser>>(self, "_privileges") = IntPtr.Zero; return IntPtr.Zero; };
-            using (Game.On(Base, "NativeMethodInfoPtr_EnsureUserHasPrivilegesDictionary_Private_Dictionary_2_PlatformPrivilege_Boolean_IUser_0", (self, args) => (IntPtr)args[0] == user.Pointer ? map.Pointer : IntPtr.Zero))
-            using (Game.On(Base, "NativeMethodInfoPtr_ClearCachedPrivileges_Public_Virtual_Final_New_Void_0", clear))
-            using (Game.On(typeof(IPlatformPrivilegeService), "NativeMethodInfoPtr_ClearCachedPrivileges_Public_Abstract_Virtual_New_Void_0", clear))
+            var map = new PrivilegeMap(Body.New<PrivilegeMap>());
+            var cache = new Il2CppSystem.Collections.Generic.Dictionary<IUser, PrivilegeMap>(Body.New<Il2CppSystem.Collections.Generic.Dictionary<IUser, PrivilegeMap>>());
+            var field = Body.Field<BasePlatformPrivilegeService<IUser>>(service.Pointer, "_privileges");
+            NativeRuntime.MethodBody clear = (self, args) => { *(IntPtr*)Body.Field<BasePlatformPrivilegeService<IUser>>(self, "_privileges") = IntPtr.Zero; return IntPtr.Zero; };
+            using (Body.Of(Base, "NativeMethodInfoPtr_EnsureUserHasPrivilegesDictionary_Private_Dictionary_2_PlatformPrivilege_Boolean_IUser_0", (self, args) => (IntPtr)args[0] == user.Pointer ? map.Pointer : IntPtr.Zero))
+            using (Body.Of(Base, "NativeMethodInfoPtr_ClearCachedPrivileges_Public_Virtual_Final_New_Void_0", clear))
+            using (Body.Of(typeof(IPlatformPrivilegeService), "NativeMethodInfoPtr_ClearCachedPrivileges_Public_Abstract_Virtual_New_Void_0", clear))
             {
                 Assert.Same(map, service.EnsureUserHasPrivilegesDictionary(user));
                 Assert.Null(service.EnsureUserHasPrivilegesDictionary(null));
@@ -126,8 +127,8 @@ namespace Tests.P002
         {
             var service = new NullPrivilegeService();
             var seen = new List<string>();
-            using (Game.On(Base, "NativeMethodInfoPtr_OnStartUp_Public_Virtual_New_Void_0", (self, args) => { seen.Add("start " + (self == service.Pointer)); return IntPtr.Zero; }))
-            using (Game.On(Base, "NativeMethodInfoPtr_OnCleanUp_Public_Virtual_New_Void_0", (self, args) => { seen.Add("clean " + (self == service.Pointer)); return IntPtr.Zero; }))
+            using (Body.Of(Base, "NativeMethodInfoPtr_OnStartUp_Public_Virtual_New_Void_0", (self, args) => { seen.Add("start " + (self == service.Pointer)); return IntPtr.Zero; }))
+            using (Body.Of(Base, "NativeMethodInfoPtr_OnCleanUp_Public_Virtual_New_Void_0", (self, args) => { seen.Add("clean " + (self == service.Pointer)); return IntPtr.Zero; }))
             {
                 service.OnStartUp();
                 service.OnCleanUp();
@@ -143,7 +144,7 @@ namespace Tests.P002
             var task = NewTask();
             Il2CppSystem.Func<Task<PrivilegeCheckResult>> check = (Func<Task<PrivilegeCheckResult>>)(() => task);
             // The game's wrapper calls the check delegate it is given and returns its task.
-            using (Game.On(Base, "NativeMethodInfoPtr_AttemptPrivilegeCheckTask_Private_Task_1_PrivilegeCheckResult_IUser_Func_1_Task_1_PrivilegeCheckResult_0",
+            using (Body.Of(Base, "NativeMethodInfoPtr_AttemptPrivilegeCheckTask_Private_Task_1_PrivilegeCheckResult_IUser_Func_1_Task_1_PrivilegeCheckResult_0",
                 (self, args) => (IntPtr)args[0] == user.Pointer ? Il2CppObjectPool.Get<Il2CppSystem.Func<Task<PrivilegeCheckResult>>>((IntPtr)args[1]).Invoke().Pointer : IntPtr.Zero))
             {
                 Assert.Same(task, service.AttemptPrivilegeCheckTask(user, check));
@@ -156,17 +157,17 @@ namespace Tests.P002
         {
             var made = new List<IntPtr>();
             var user = User();
-            var query = Game.New(p => new IPlatformPrivilegeQuery(p));
+            var query = new IPlatformPrivilegeQuery(Body.New<IPlatformPrivilegeQuery>());
             // The game's constructor stores its two arguments in the new object's fields.
             NativeRuntime.MethodBody ctor = (self, args) =>
             {
-                *(IntPtr*)Game.FieldOf<PlatformPrivilegeUserQuery>(self, "m_User") = (IntPtr)args[0];
-                *(IntPtr*)Game.FieldOf<PlatformPrivilegeUserQuery>(self, "m_PlatformPrivilegeQuery") = (IntPtr)args[1];
+                *(IntPtr*)Body.Field<PlatformPrivilegeUserQuery>(self, "m_User") = (IntPtr)args[0];
+                *(IntPtr*)Body.Field<PlatformPrivilegeUserQuery>(self, "m_PlatformPrivilegeQuery") = (IntPtr)args[1];
                 return IntPtr.Zero;
             };
-            using (Game.On(typeof(NullPrivilegeService), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) => { made.Add(self); return IntPtr.Zero; }))
-            using (Game.On(Base, "NativeMethodInfoPtr__ctor_Protected_Void_0", (self, args) => { made.Add(self); return IntPtr.Zero; }))
-            using (Game.On(typeof(PlatformPrivilegeUserQuery), "NativeMethodInfoPtr__ctor_Public_Void_IUser_IPlatformPrivilegeQuery_0", ctor))
+            using (Body.Of(typeof(NullPrivilegeService), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) => { made.Add(self); return IntPtr.Zero; }))
+            using (Body.Of(Base, "NativeMethodInfoPtr__ctor_Protected_Void_0", (self, args) => { made.Add(self); return IntPtr.Zero; }))
+            using (Body.Of(typeof(PlatformPrivilegeUserQuery), "NativeMethodInfoPtr__ctor_Public_Void_IUser_IPlatformPrivilegeQuery_0", ctor))
             {
                 var service = new NullPrivilegeService();
                 var plain = new BasePlatformPrivilegeService<IUser>();
@@ -187,8 +188,8 @@ namespace Tests.P002
             var type = typeof(BasePlatformPrivilegeService<IUser>._AttemptPrivilegeCheckTask_d__13);
             var state = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BasePlatformPrivilegeService<IUser>._AttemptPrivilegeCheckTask_d__13>.NativeClassPtr, "<>1__state"));
             // The game's MoveNext works on the struct data, which starts after the box header.
-            using (Game.On(type, "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0", (self, args) => { *(int*)(self - NativeRuntime.ObjectHeaderSize + state) += 1; return IntPtr.Zero; }))
-            using (Game.On(type, "NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0", (self, args) => (IntPtr)args[0] == IntPtr.Zero ? throw new ArgumentNullException("stateMachine") : IntPtr.Zero))
+            using (Body.Of(type, "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0", (self, args) => { *(int*)(self - NativeRuntime.ObjectHeaderSize + state) += 1; return IntPtr.Zero; }))
+            using (Body.Of(type, "NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0", (self, args) => (IntPtr)args[0] == IntPtr.Zero ? throw new ArgumentNullException("stateMachine") : IntPtr.Zero))
             {
                 machine.__1__state = -1;
                 machine.MoveNext();
@@ -209,10 +210,10 @@ namespace Tests.P002
             var task = NewTask();
             var closure = new BasePlatformPrivilegeService<IUser>.__c__DisplayClass5_0();
             var single = new BasePlatformPrivilegeService<IUser>.__c__DisplayClass6_0();
-            using (Game.On(typeof(BasePlatformPrivilegeService<IUser>.__c__DisplayClass5_0), "NativeMethodInfoPtr__CheckPrivilegesAsync_b__0_Internal_Task_1_PrivilegeCheckResult_0",
+            using (Body.Of(typeof(BasePlatformPrivilegeService<IUser>.__c__DisplayClass5_0), "NativeMethodInfoPtr__CheckPrivilegesAsync_b__0_Internal_Task_1_PrivilegeCheckResult_0",
                 (self, args) => self == closure.Pointer ? task.Pointer : IntPtr.Zero))
-            using (Game.On(typeof(BasePlatformPrivilegeService<IUser>.__c__DisplayClass6_0), "NativeMethodInfoPtr__CheckPrivilegeAndAttemptResolveWithPlatformUIAsync_b__0_Internal_Task_1_PrivilegeCheckResult_0",
-                (self, args) => *(PlatformPrivilege*)Game.FieldOf<BasePlatformPrivilegeService<IUser>.__c__DisplayClass6_0>(self, "privilege") == PlatformPrivilege.Crossplay ? task.Pointer : IntPtr.Zero))
+            using (Body.Of(typeof(BasePlatformPrivilegeService<IUser>.__c__DisplayClass6_0), "NativeMethodInfoPtr__CheckPrivilegeAndAttemptResolveWithPlatformUIAsync_b__0_Internal_Task_1_PrivilegeCheckResult_0",
+                (self, args) => *(PlatformPrivilege*)Body.Field<BasePlatformPrivilegeService<IUser>.__c__DisplayClass6_0>(self, "privilege") == PlatformPrivilege.Crossplay ? task.Pointer : IntPtr.Zero))
             {
                 Assert.Same(task, closure._CheckPrivilegesAsync_b__0());
                 Assert.Null(single._CheckPrivilegeAndAttemptResolveWithPlatformUIAsync_b__0());
@@ -221,7 +222,7 @@ namespace Tests.P002
             }
             // The game's CancellationToken holds one field, so its boxed copies carry that data.
             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, "_source");
-            *(long*)Game.FieldOf<BasePlatformPrivilegeService<IUser>.__c__DisplayClass5_0>(closure.Pointer, "token") = 42;
+            *(long*)Body.Field<BasePlatformPrivilegeService<IUser>.__c__DisplayClass5_0>(closure.Pointer, "token") = 42;
             var copy = closure.token;
             Assert.Equal(42, *(long*)IL2CPP.il2cpp_object_unbox(copy.Pointer));
             *(long*)IL2CPP.il2cpp_object_unbox(copy.Pointer) = 7;
@@ -249,38 +250,6 @@ namespace Tests.P002
         {
             Blob.RoundTrip(typeof(NullPrivilegeService), "_00EA299F0022679C8B2B34AEF4D2200A0276C5B96467D9994A6B9920F27948DD", 341);
             Blob.RoundTrip(typeof(NullPrivilegeService), "_7E443AF7757A01C4ADCADF5AF0B1849AC8B4D87464DCAE48223912A8F9AE4C93", 328);
-        }
-    }
-
-    /// <summary>A static blob as the game holds it: N bytes set natively, read back through the proxy's getter.</summary>
-    public static unsafe class Blob
-    {
-        // Several images have a global _PrivateImplementationDetails_, so each is reached through its part's assembly.
-        public static void RoundTrip(Type inPart, string property, int size)
-        {
-            var holder = inPart.Assembly.GetType("_PrivateImplementationDetails_", true);
-            var getter = holder.GetProperty(property);
-            var field = Tests.Support.Native.Handle(holder, "NativeFieldInfoPtr_" + property);
-            try
-            {
-                typeof(Blob).GetMethod(nameof(Check), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(getter.PropertyType).Invoke(null, new object[] { field, size, getter });
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
-        static void Check<T>(IntPtr field, int size, PropertyInfo getter) where T : unmanaged
-        {
-            Assert.Equal(size, sizeof(T));
-            T block = default;
-            for (int i = 0; i < size; i++)
-                ((byte*)&block)[i] = (byte)(i * 7 + 1);
-            NativeRuntime.SetStatic(field, block);
-            var copy = (T)getter.GetValue(null);
-            for (int i = 0; i < size; i++)
-                Assert.Equal((byte)(i * 7 + 1), ((byte*)&copy)[i]);
         }
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Tests.P002;
+using Tests.Support;
 using UnityEngine.Events;
 using UnityEngine.InputSystem;
 using Xunit;
@@ -18,19 +18,19 @@ namespace Tests.P003
         public void TheConsoleIsControlledThroughTheGamesMethods()
         {
             var console = new DebugConsole();
-            var assembly = Game.New(p => new Il2CppSystem.Reflection.Assembly(p));
-            var control = Game.New(p => new InputControl(p));
+            var assembly = new Il2CppSystem.Reflection.Assembly(Body.New<Il2CppSystem.Reflection.Assembly>());
+            var control = new InputControl(Body.New<InputControl>());
             var seen = new List<string>();
             NativeRuntime.MethodBody Record(string name) => (self, args) => { seen.Add(name + (self == console.Pointer ? "" : " static")); return IntPtr.Zero; };
             var t = typeof(DebugConsole);
-            using (Game.On(t, "NativeMethodInfoPtr_get_IsShowing_Public_Static_get_Boolean_0", (self, args) => NativeRuntime.Box(self == IntPtr.Zero)))
-            using (Game.On(t, "NativeMethodInfoPtr_SetTargetAssembly_Public_Static_Void_Assembly_0", (self, args) => Record("target " + ((IntPtr)args[0] == assembly.Pointer))(self, args)))
-            using (Game.On(t, "NativeMethodInfoPtr_PreferencesLocation_Private_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("prefs/console.json")))
-            using (Game.On(t, "NativeMethodInfoPtr_BindCommand_Private_Void_String_0", (self, args) => Record("bind " + Str(args[0]))(self, args)))
-            using (Game.On(t, "NativeMethodInfoPtr_Input_Private_Void_String_0", (self, args) => Record("input " + Str(args[0]))(self, args)))
-            using (Game.On(t, "NativeMethodInfoPtr_OnButtonPressed_Private_Void_InputControl_0", (self, args) => Record("button " + ((IntPtr)args[0] == control.Pointer))(self, args)))
-            using (Game.On(t, "NativeMethodInfoPtr_OnDisable_Private_Void_0", Record("disable")))
-            using (Game.On(t, "NativeMethodInfoPtr_OnDestroy_Private_Void_0", Record("destroy")))
+            using (Body.Of(t, "NativeMethodInfoPtr_get_IsShowing_Public_Static_get_Boolean_0", (self, args) => NativeRuntime.Box(self == IntPtr.Zero)))
+            using (Body.Of(t, "NativeMethodInfoPtr_SetTargetAssembly_Public_Static_Void_Assembly_0", (self, args) => Record("target " + ((IntPtr)args[0] == assembly.Pointer))(self, args)))
+            using (Body.Of(t, "NativeMethodInfoPtr_PreferencesLocation_Private_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("prefs/console.json")))
+            using (Body.Of(t, "NativeMethodInfoPtr_BindCommand_Private_Void_String_0", (self, args) => Record("bind " + Str(args[0]))(self, args)))
+            using (Body.Of(t, "NativeMethodInfoPtr_Input_Private_Void_String_0", (self, args) => Record("input " + Str(args[0]))(self, args)))
+            using (Body.Of(t, "NativeMethodInfoPtr_OnButtonPressed_Private_Void_InputControl_0", (self, args) => Record("button " + ((IntPtr)args[0] == control.Pointer))(self, args)))
+            using (Body.Of(t, "NativeMethodInfoPtr_OnDisable_Private_Void_0", Record("disable")))
+            using (Body.Of(t, "NativeMethodInfoPtr_OnDestroy_Private_Void_0", Record("destroy")))
             {
                 Assert.True(DebugConsole.IsShowing);
                 DebugConsole.SetTargetAssembly(assembly);
@@ -47,15 +47,15 @@ namespace Tests.P003
         [Fact]
         public void TheConsolesStateLivesInItsNativeFields()
         {
-            var console = Game.New(p => new DebugConsole(p));
+            var console = new DebugConsole(Body.New<DebugConsole>());
             console.m_shown = true;
             console.m_maxLogLines = 200;
             console.m_historyCursor = -1;
             var history = new Il2CppSystem.Collections.Generic.List<string>();
             console.m_commandHistory = history;
             console.m_autoCompleteSuggestions = new Il2CppStringArray(new[] { "help", "hello" });
-            Assert.True(*(bool*)Game.FieldOf<DebugConsole>(console.Pointer, "m_shown"));
-            Assert.Equal(200, *(int*)Game.FieldOf<DebugConsole>(console.Pointer, "m_maxLogLines"));
+            Assert.True(*(bool*)Body.Field<DebugConsole>(console.Pointer, "m_shown"));
+            Assert.Equal(200, *(int*)Body.Field<DebugConsole>(console.Pointer, "m_maxLogLines"));
             Assert.Equal(-1, console.m_historyCursor);
             Assert.Same(history, console.m_commandHistory);
             Assert.Equal(new[] { "help", "hello" }, (string[])console.m_autoCompleteSuggestions);
@@ -66,25 +66,25 @@ namespace Tests.P003
             Assert.Same(console, DebugConsole.m_activeConsole);
             DebugConsole.m_activeConsole = null;
             Assert.Null(DebugConsole.m_activeConsole);
-            NativeRuntime.SetStatic(Tests.Support.Native.Handle(typeof(DebugConsole), "NativeFieldInfoPtr_m_debugConsoleAllowed"), true);
+            NativeRuntime.SetStatic(Native.Handle(typeof(DebugConsole), "NativeFieldInfoPtr_m_debugConsoleAllowed"), true);
             Assert.True(DebugConsole.m_debugConsoleAllowed);
-            NativeRuntime.SetStatic(Tests.Support.Native.Handle(typeof(DebugConsole), "NativeFieldInfoPtr_m_debugConsoleAllowed"), false);
+            NativeRuntime.SetStatic(Native.Handle(typeof(DebugConsole), "NativeFieldInfoPtr_m_debugConsoleAllowed"), false);
             Assert.False(DebugConsole.m_debugConsoleAllowed);
         }
 
         [Fact]
         public void TheConsoleKeepsItsPreferencesObjectWithItsBindings()
         {
-            var console = Game.New(p => new DebugConsole(p));
+            var console = new DebugConsole(Body.New<DebugConsole>());
             var preferences = new DebugConsolePreferences();
             preferences.SetBindCommand("F5", "quicksave");
             console.m_preferences = preferences;
-            Assert.Equal(preferences.Pointer, *(IntPtr*)Game.FieldOf<DebugConsole>(console.Pointer, "m_preferences"));
+            Assert.Equal(preferences.Pointer, *(IntPtr*)Body.Field<DebugConsole>(console.Pointer, "m_preferences"));
             Assert.Same(preferences, console.m_preferences);
             Assert.Equal("quicksave", console.m_preferences.GetCommandForBind("F5"));
             // A preferences object the game made itself comes back wrapped, with no bindings yet.
-            var native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugConsolePreferences>.NativeClassPtr);
-            *(IntPtr*)Game.FieldOf<DebugConsole>(console.Pointer, "m_preferences") = native;
+            var native = Body.New<DebugConsolePreferences>();
+            *(IntPtr*)Body.Field<DebugConsole>(console.Pointer, "m_preferences") = native;
             Assert.Equal(native, console.m_preferences.Pointer);
             Assert.Null(console.m_preferences.GetCommandForBind("F5"));
             console.m_preferences = null;
@@ -101,19 +101,19 @@ namespace Tests.P003
             NativeRuntime.MethodBody ctor = (self, args) =>
             {
                 foreach (var (field, i) in new[] { ("m_id", 0), ("m_description", 1), ("m_format", 2) })
-                    *(IntPtr*)Game.FieldOf<DebugCommandBase>(self, field) = (IntPtr)args[i];
+                    *(IntPtr*)Body.Field<DebugCommandBase>(self, field) = (IntPtr)args[i];
                 return IntPtr.Zero;
             };
-            NativeRuntime.MethodBody Getter(string field) => (self, args) => *(IntPtr*)Game.FieldOf<DebugCommandBase>(self, field);
-            using (Game.On(typeof(DebugCommand), "NativeMethodInfoPtr__ctor_Public_Void_String_String_String_UnityAction_0", (self, args) =>
-                { *(IntPtr*)Game.FieldOf<DebugCommand>(self, "action") = (IntPtr)args[3]; return ctor(self, args); }))
-            using (Game.On(typeof(DebugCommandBase), "NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0", ctor))
-            using (Game.On(typeof(DebugCommandBase), "NativeMethodInfoPtr_get_ID_Public_get_String_0", Getter("m_id")))
-            using (Game.On(typeof(DebugCommandBase), "NativeMethodInfoPtr_get_Description_Public_get_String_0", Getter("m_description")))
-            using (Game.On(typeof(DebugCommandBase), "NativeMethodInfoPtr_get_Format_Public_get_String_0", Getter("m_format")))
-            using (Game.On(typeof(DebugCommand), "NativeMethodInfoPtr_HandleInput_Public_Virtual_Void_Il2CppStringArray_0", (self, args) =>
+            NativeRuntime.MethodBody Getter(string field) => (self, args) => *(IntPtr*)Body.Field<DebugCommandBase>(self, field);
+            using (Body.Of(typeof(DebugCommand), "NativeMethodInfoPtr__ctor_Public_Void_String_String_String_UnityAction_0", (self, args) =>
+                { *(IntPtr*)Body.Field<DebugCommand>(self, "action") = (IntPtr)args[3]; return ctor(self, args); }))
+            using (Body.Of(typeof(DebugCommandBase), "NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0", ctor))
+            using (Body.Of(typeof(DebugCommandBase), "NativeMethodInfoPtr_get_ID_Public_get_String_0", Getter("m_id")))
+            using (Body.Of(typeof(DebugCommandBase), "NativeMethodInfoPtr_get_Description_Public_get_String_0", Getter("m_description")))
+            using (Body.Of(typeof(DebugCommandBase), "NativeMethodInfoPtr_get_Format_Public_get_String_0", Getter("m_format")))
+            using (Body.Of(typeof(DebugCommand), "NativeMethodInfoPtr_HandleInput_Public_Virtual_Void_Il2CppStringArray_0", (self, args) =>
                 { handled.AddRange(new Il2CppStringArray((IntPtr)args[0])); NativeRuntime.ManagedDelegateOf(Il2CppObjectPool.Get<DebugCommand>(self).action.Pointer).DynamicInvoke(); return IntPtr.Zero; }))
-            using (Game.On(typeof(DebugCommand<bool>), "NativeMethodInfoPtr_ParseStringToBool_Private_Boolean_String_0", (self, args) => NativeRuntime.Box(Str(args[0]) == "on")))
+            using (Body.Of(typeof(DebugCommand<bool>), "NativeMethodInfoPtr_ParseStringToBool_Private_Boolean_String_0", (self, args) => NativeRuntime.Box(Str(args[0]) == "on")))
             {
                 var command = new DebugCommand("god", "Toggles god mode", "god", action);
                 Assert.Equal(("god", "Toggles god mode", "god"), (command.ID, command.Description, command.Format));
@@ -126,7 +126,7 @@ namespace Tests.P003
                 Assert.Equal(("fps", null, ""), (plain.ID, plain.Description, plain.Format));
                 plain.m_description = "Shows the frame rate";
                 Assert.Equal("Shows the frame rate", plain.Description);
-                var toggle = Game.New(p => new DebugCommand<bool>(p));
+                var toggle = new DebugCommand<bool>(Body.New<DebugCommand<bool>>());
                 Assert.True(toggle.ParseStringToBool("on"));
                 Assert.False(toggle.ParseStringToBool("off"));
             }
@@ -135,15 +135,15 @@ namespace Tests.P003
         [Fact]
         public void CommandAttributesCarryTheirNativeValues()
         {
-            using (Game.On(typeof(DebugAutoCompleteAttribute), "NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) =>
-                { *(IntPtr*)Game.FieldOf<DebugAutoCompleteAttribute>(self, "CommandName") = (IntPtr)args[0]; return IntPtr.Zero; }))
+            using (Body.Of(typeof(DebugAutoCompleteAttribute), "NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) =>
+                { *(IntPtr*)Body.Field<DebugAutoCompleteAttribute>(self, "CommandName") = (IntPtr)args[0]; return IntPtr.Zero; }))
                 Assert.Equal("spawn", new DebugAutoCompleteAttribute("spawn").CommandName);
-            var command = Game.New(p => new DebugCommandAttribute(p));
-            var type = Game.New(p => new Il2CppSystem.Type(p));
+            var command = new DebugCommandAttribute(Body.New<DebugCommandAttribute>());
+            var type = new Il2CppSystem.Type(Body.New<Il2CppSystem.Type>());
             command.CommandName = "noclip";
             command.AddToQuickBar = true;
             command.ValueType = type;
-            Assert.Equal("noclip", IL2CPP.Il2CppStringToManaged(*(IntPtr*)Game.FieldOf<DebugCommandAttribute>(command.Pointer, "CommandName")));
+            Assert.Equal("noclip", IL2CPP.Il2CppStringToManaged(*(IntPtr*)Body.Field<DebugCommandAttribute>(command.Pointer, "CommandName")));
             Assert.Equal(("noclip", true, null, null), (command.CommandName, command.AddToQuickBar, command.Description, command.FormatInfo));
             Assert.Same(type, command.ValueType);
             command.ValueType = null;
@@ -162,10 +162,10 @@ namespace Tests.P003
             Assert.Equal(new[] { "x1", "x2" }, (string[])(both - none).Invoke("x"));
             Assert.Null(levels - levels);
             Assert.Same(levels, levels + null);
-            var result = Game.New(p => new Il2CppSystem.IAsyncResult(p));
+            var result = new Il2CppSystem.IAsyncResult(Body.New<Il2CppSystem.IAsyncResult>());
             var t = typeof(DebugConsole.AutoCompleteSuggestions);
-            using (Game.On(t, "NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0", (self, args) => Str(args[0]) == "lvl" && args[1] == null ? result.Pointer : IntPtr.Zero))
-            using (Game.On(t, "NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Il2CppStringArray_IAsyncResult_0", (self, args) => (IntPtr)args[0] == result.Pointer ? new Il2CppStringArray(new[] { "done" }).Pointer : IntPtr.Zero))
+            using (Body.Of(t, "NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0", (self, args) => Str(args[0]) == "lvl" && args[1] == null ? result.Pointer : IntPtr.Zero))
+            using (Body.Of(t, "NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Il2CppStringArray_IAsyncResult_0", (self, args) => (IntPtr)args[0] == result.Pointer ? new Il2CppStringArray(new[] { "done" }).Pointer : IntPtr.Zero))
             {
                 Assert.Same(result, levels.BeginInvoke("lvl", null, null));
                 Assert.Equal(new[] { "done" }, (string[])levels.EndInvoke(result));
@@ -178,7 +178,7 @@ namespace Tests.P003
         {
             var holder = new DebugConsole.__c();
             var ran = new List<IntPtr>();
-            using (Game.On(typeof(DebugConsole.__c), "NativeMethodInfoPtr__BuildCommandList_b__46_0_Internal_Void_0", (self, args) => { ran.Add(self); return IntPtr.Zero; }))
+            using (Body.Of(typeof(DebugConsole.__c), "NativeMethodInfoPtr__BuildCommandList_b__46_0_Internal_Void_0", (self, args) => { ran.Add(self); return IntPtr.Zero; }))
                 holder._BuildCommandList_b__46_0();
             Assert.Equal(new[] { holder.Pointer }, ran);
             DebugConsole.__c.__9 = holder;

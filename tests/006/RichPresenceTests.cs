@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Pellatia.Platform.RichPresence;
 using Pellatia.Platform.RichPresence.Null;
 using Pellatia.Platform.User;
-using Tests.P002;
+using Tests.Support;
 using Xunit;
 using Service = Pellatia.Platform.RichPresence.BaseRichPresenceService<Pellatia.Platform.RichPresence.Null.NullRichPresenceImpl, Pellatia.Platform.User.IUser, Pellatia.Platform.RichPresence.IPresenceProvider, Pellatia.Platform.RichPresence.IPresenceTokenProvider>;
 using FactoryService = Pellatia.Platform.RichPresence.RichPresenceServiceWithFactory<Pellatia.Platform.RichPresence.Null.NullRichPresenceImpl, Pellatia.Platform.User.IUser, Pellatia.Platform.RichPresence.IPresenceProvider, Pellatia.Platform.RichPresence.IPresenceTokenProvider>;
@@ -16,9 +16,9 @@ namespace Tests.P006
 {
     public unsafe class RichPresenceTests
     {
-        static IUser User() => Game.New(p => new IUser(p));
-        static IPresenceProvider Presence() => Game.New(p => new IPresenceProvider(p));
-        static IPresenceTokenProvider Token() => Game.New(p => new IPresenceTokenProvider(p));
+        static IUser User() => new IUser(Body.New<IUser>());
+        static IPresenceProvider Presence() => new IPresenceProvider(Body.New<IPresenceProvider>());
+        static IPresenceTokenProvider Token() => new IPresenceTokenProvider(Body.New<IPresenceTokenProvider>());
 
         [Fact]
         public void SettingPresencePassesUserPresenceAndTokensAndAnEmptyArrayForNone()
@@ -35,10 +35,10 @@ namespace Tests.P006
                 return NativeRuntime.Box((IntPtr)args[0] == user.Pointer && (IntPtr)args[1] == presence.Pointer);
             };
             NativeRuntime.MethodBody clear = (self, args) => { calls.Add("clear " + ((IntPtr)args[0] == user.Pointer)); return IntPtr.Zero; };
-            using (Game.On(typeof(Service), "SetPresenceMethod", set))
-            using (Game.On(typeof(Service), "ClearPresenceMethod", clear))
-            using (Game.On(typeof(IRichPresenceService), "NativeMethodInfoPtr_SetPresence_Public_Abstract_Virtual_New_Boolean_IUser_IPresenceProvider_Il2CppReferenceArray_1_IPresenceTokenProvider_0", set))
-            using (Game.On(typeof(IRichPresenceService), "NativeMethodInfoPtr_ClearPresence_Public_Abstract_Virtual_New_Void_IUser_0", clear))
+            using (Body.Of(typeof(Service), "SetPresenceMethod", set))
+            using (Body.Of(typeof(Service), "ClearPresenceMethod", clear))
+            using (Body.Of(typeof(IRichPresenceService), "NativeMethodInfoPtr_SetPresence_Public_Abstract_Virtual_New_Boolean_IUser_IPresenceProvider_Il2CppReferenceArray_1_IPresenceTokenProvider_0", set))
+            using (Body.Of(typeof(IRichPresenceService), "NativeMethodInfoPtr_ClearPresence_Public_Abstract_Virtual_New_Void_IUser_0", clear))
             {
                 Assert.True(service.SetPresence(user, presence, tokens));
                 Assert.True(service.SetPresence(user, presence));
@@ -56,7 +56,7 @@ namespace Tests.P006
         public void TokensAreConvertedByTheGame()
         {
             var tokens = new Il2CppReferenceArray<IPresenceTokenProvider>(new[] { Token() });
-            using (Game.On(typeof(Service), "CastTokensMethod", (self, args) => self == IntPtr.Zero ? (IntPtr)args[0] : IntPtr.Zero))
+            using (Body.Of(typeof(Service), "CastTokensMethod", (self, args) => self == IntPtr.Zero ? (IntPtr)args[0] : IntPtr.Zero))
             {
                 var cast = Service.CastTokens(tokens);
                 Assert.Equal(tokens.Pointer, cast.Pointer);
@@ -64,14 +64,14 @@ namespace Tests.P006
             }
             var cache = new Service.LambdaCache();
             var token = Token();
-            using (Game.On(typeof(Service.LambdaCache), "CastTokenMethod", (self, args) => self == cache.Pointer ? (IntPtr)args[0] : IntPtr.Zero))
+            using (Body.Of(typeof(Service.LambdaCache), "CastTokenMethod", (self, args) => self == cache.Pointer ? (IntPtr)args[0] : IntPtr.Zero))
             {
                 Assert.Same(token, cache.CastToken(token));
                 Assert.Null(cache.CastToken(null));
             }
             Service.LambdaCache.Instance = cache;
             Assert.Same(cache, Service.LambdaCache.Instance);
-            Il2CppSystem.Converter<IPresenceTokenProvider, IPresenceTokenProvider> converter = Game.New(p => new Il2CppSystem.Converter<IPresenceTokenProvider, IPresenceTokenProvider>(p));
+            var converter = new Il2CppSystem.Converter<IPresenceTokenProvider, IPresenceTokenProvider>(Body.New<Il2CppSystem.Converter<IPresenceTokenProvider, IPresenceTokenProvider>>());
             Service.LambdaCache.CastTokenConverter = converter;
             Assert.Same(converter, Service.LambdaCache.CastTokenConverter);
             Service.LambdaCache.Instance = null;
@@ -82,20 +82,20 @@ namespace Tests.P006
         [Fact]
         public void TheImplementationIsMadeByTheGameAndKeptInOneField()
         {
-            var impl = Game.New(p => new NullRichPresenceImpl(p));
+            var impl = new NullRichPresenceImpl(Body.New<NullRichPresenceImpl>());
             var made = 0;
             Il2CppSystem.Func<NullRichPresenceImpl> factory = (Func<NullRichPresenceImpl>)(() => { made++; return impl; });
             // The game: the factory service's constructor keeps the factory; creating calls it and keeps the result.
-            using (Game.On(typeof(FactoryService), "NativeMethodInfoPtr__ctor_Public_Void_Func_1_TImpl_0", (self, args) =>
-                { *(IntPtr*)Game.FieldOf<FactoryService>(self, "_factoryFunction") = (IntPtr)args[0]; return IntPtr.Zero; }))
-            using (Game.On(typeof(FactoryService), "NativeMethodInfoPtr_CreateImplementation_Protected_Virtual_TImpl_0", (self, args) =>
+            using (Body.Of(typeof(FactoryService), "NativeMethodInfoPtr__ctor_Public_Void_Func_1_TImpl_0", (self, args) =>
+                { *(IntPtr*)Body.Field<FactoryService>(self, "_factoryFunction") = (IntPtr)args[0]; return IntPtr.Zero; }))
+            using (Body.Of(typeof(FactoryService), "NativeMethodInfoPtr_CreateImplementation_Protected_Virtual_TImpl_0", (self, args) =>
             {
                 var created = Il2CppObjectPool.Get<FactoryService>(self)._factoryFunction.Invoke().Pointer;
-                *(IntPtr*)Game.FieldOf<Service>(self, "_implementation") = created;
+                *(IntPtr*)Body.Field<Service>(self, "_implementation") = created;
                 return created;
             }))
-            using (Game.On(typeof(PlainService), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) =>
-                { *(IntPtr*)Game.FieldOf<Service>(self, "_implementation") = impl.Pointer; return IntPtr.Zero; }))
+            using (Body.Of(typeof(PlainService), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) =>
+                { *(IntPtr*)Body.Field<Service>(self, "_implementation") = impl.Pointer; return IntPtr.Zero; }))
             {
                 var service = new FactoryService(factory);
                 Assert.Same(factory, service._factoryFunction);
@@ -118,8 +118,8 @@ namespace Tests.P006
         {
             var service = new Service();
             var seen = new List<string>();
-            using (Game.On(typeof(Service), "OnStartUpMethod", (self, args) => { seen.Add("start " + (self == service.Pointer)); return IntPtr.Zero; }))
-            using (Game.On(typeof(Service), "OnCleanUpMethod", (self, args) => throw new InvalidOperationException("not started")))
+            using (Body.Of(typeof(Service), "OnStartUpMethod", (self, args) => { seen.Add("start " + (self == service.Pointer)); return IntPtr.Zero; }))
+            using (Body.Of(typeof(Service), "OnCleanUpMethod", (self, args) => throw new InvalidOperationException("not started")))
             {
                 service.OnStartUp();
                 Assert.Contains("not started", Assert.Throws<Il2CppException>(() => service.OnCleanUp()).Message);
@@ -131,8 +131,8 @@ namespace Tests.P006
         public void TheNullPlatformsImplementationIsBuiltByTheGame()
         {
             var made = new List<IntPtr>();
-            using (Game.On(typeof(NullRichPresenceImpl), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) => { made.Add(self); return IntPtr.Zero; }))
-            using (Game.On(typeof(NullRichPresenceImpl<IUser>), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) => { made.Add(-self); return IntPtr.Zero; }))
+            using (Body.Of(typeof(NullRichPresenceImpl), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) => { made.Add(self); return IntPtr.Zero; }))
+            using (Body.Of(typeof(NullRichPresenceImpl<IUser>), "NativeMethodInfoPtr__ctor_Public_Void_0", (self, args) => { made.Add(-self); return IntPtr.Zero; }))
             {
                 var impl = new NullRichPresenceImpl();
                 var forUser = new NullRichPresenceImpl<IUser>();
@@ -146,8 +146,8 @@ namespace Tests.P006
         {
             var table = typeof(IRichPresenceService).Assembly.GetType("UnitySourceGeneratedAssemblyMonoScriptTypes_v1", true);
             var data = table.GetNestedType("MonoScriptData");
-            var box = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr);
-            using (Game.On(table, "NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0", (self, args) => box))
+            var box = Body.New<Il2CppSystem.Object>();
+            using (Body.Of(table, "NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0", (self, args) => box))
             {
                 dynamic result = table.GetMethod("Get").Invoke(null, null);
                 Assert.Equal(data, result.GetType());

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Tests.P002;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.P008
@@ -24,7 +24,7 @@ namespace Tests.P008
             {
                 (BuildVersion.s_buildNumber, BuildVersion.s_buildDate, BuildVersion.s_buildType, BuildVersion.s_buildBranch) = before;
             }
-            var flag = Tests.Support.Native.Handle(typeof(BuildVersion), "NativeFieldInfoPtr_s_teamCityBuild");
+            var flag = Native.Handle(typeof(BuildVersion), "NativeFieldInfoPtr_s_teamCityBuild");
             NativeRuntime.SetStatic(flag, true);
             Assert.True(BuildVersion.s_teamCityBuild);
             NativeRuntime.SetStatic(flag, false);
@@ -42,7 +42,7 @@ namespace Tests.P008
             made.IsEditorOnly = true;
             var paths = new Il2CppStructArray<byte>(new byte[] { 9 });
             made.FilePathsData = paths;
-            using (Game.On(table, "NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0", (self, args) => self == IntPtr.Zero ? (IntPtr)made.Pointer : IntPtr.Zero))
+            using (Body.Of(table, "NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0", (self, args) => self == IntPtr.Zero ? (IntPtr)made.Pointer : IntPtr.Zero))
             {
                 dynamic result = table.GetMethod("Get").Invoke(null, null);
                 Assert.Equal(data, result.GetType());

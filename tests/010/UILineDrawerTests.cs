@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Tests.Support;
 using Unity.Mathematics;
 using Xunit;
 using Zenretra.UILineDrawer;
@@ -11,16 +12,6 @@ namespace Tests.P010;
 
 public unsafe class UILineDrawerTests
 {
-    /// <summary>Runs the action with a native body registered for the method, then removes it.</summary>
-    static void WithBody<T>(long token, NativeRuntime.MethodBody body, Action action)
-    {
-        var method = NativeRuntime.SetMethodBody<T>(token, body);
-        try { action(); }
-        finally { NativeRuntime.SetMethodBody(method, null); }
-    }
-
-    static IntPtr FieldAddress<T>(Il2CppObjectBase obj, string name) => FieldAddress(typeof(T), obj, name);
-
     static IntPtr FieldAddress(Type type, Il2CppObjectBase obj, string name)
         => obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(NativeRuntime.ClassPointerOf(type), name));
 
@@ -108,33 +99,34 @@ public unsafe class UILineDrawerTests
     {
         var points = nullLists ? null : new Il2CppSystem.Collections.Generic.List<float2>();
         var lengths = nullLists ? null : new Il2CppSystem.Collections.Generic.List<float>();
-        WithBody<PolylineUtility>(100663307, (instance, args) =>
+        using (Body.Of<PolylineUtility>(100663307, (instance, args) =>
         {
             Assert.Equal(IntPtr.Zero, instance);
             Assert.Equal(IL2CPP.Il2CppObjectBaseToPtr(points), (IntPtr)args[0]);
             Assert.Equal(IL2CPP.Il2CppObjectBaseToPtr(lengths), (IntPtr)args[1]);
             return NativeRuntime.Box(12.5f);
-        }, () => Assert.Equal(12.5f, PolylineUtility.RebuildLengthCache(points, lengths)));
+        }))
+            Assert.Equal(12.5f, PolylineUtility.RebuildLengthCache(points, lengths));
     }
 
     [Fact]
     public void RebuildLengthCache_RethrowsTheGamesException()
     {
-        WithBody<PolylineUtility>(100663307, (instance, args) => throw new InvalidOperationException("degenerate polyline"),
-            () => Assert.Contains("degenerate polyline",
-                Assert.Throws<Il2CppException>(() => PolylineUtility.RebuildLengthCache(null, null)).Message));
+        using (Body.Of<PolylineUtility>(100663307, (instance, args) => throw new InvalidOperationException("degenerate polyline")))
+            Assert.Contains("degenerate polyline",
+                Assert.Throws<Il2CppException>(() => PolylineUtility.RebuildLengthCache(null, null)).Message);
     }
 
     [Fact]
     public void NewSpline_RunsTheNativeConstructorOnTheNewObject()
     {
         var seen = IntPtr.Zero;
-        WithBody<Spline2D>(100663316, (instance, args) => { seen = instance; return IntPtr.Zero; }, () =>
+        using (Body.Of<Spline2D>(100663316, (instance, args) => { seen = instance; return IntPtr.Zero; }))
         {
             var spline = new Spline2D();
             Assert.NotEqual(IntPtr.Zero, spline.Pointer);
             Assert.Equal(spline.Pointer, seen);
-        });
+        }
     }
 
     [Fact]
@@ -144,14 +136,14 @@ public unsafe class UILineDrawerTests
         Assert.False(spline.Closed);
         Assert.Equal(0, spline.Count);
         Assert.Equal(0, spline.GetCurveCount());
-        WithBody<Spline2D>(100663314, (instance, args) => NativeRuntime.Box(instance == spline.Pointer), () =>
-        WithBody<Spline2D>(100663317, (instance, args) => NativeRuntime.Box(4), () =>
-        WithBody<Spline2D>(100663328, (instance, args) => NativeRuntime.Box(3), () =>
+        using (Body.Of<Spline2D>(100663314, (instance, args) => NativeRuntime.Box(instance == spline.Pointer)))
+        using (Body.Of<Spline2D>(100663317, (instance, args) => NativeRuntime.Box(4)))
+        using (Body.Of<Spline2D>(100663328, (instance, args) => NativeRuntime.Box(3)))
         {
             Assert.True(spline.Closed);
             Assert.Equal(4, spline.Count);
             Assert.Equal(3, spline.GetCurveCount());
-        })));
+        }
     }
 
     [Theory]
@@ -162,8 +154,8 @@ public unsafe class UILineDrawerTests
         var spline = new Spline2D();
         var knots = nullList ? null : new Il2CppSystem.Collections.Generic.List<BezierKnot2D>();
         var passed = (IntPtr)(-1);
-        WithBody<Spline2D>(100663320, (instance, args) => { passed = (IntPtr)args[0]; return IntPtr.Zero; },
-            () => spline.SetKnots(knots));
+        using (Body.Of<Spline2D>(100663320, (instance, args) => { passed = (IntPtr)args[0]; return IntPtr.Zero; }))
+            spline.SetKnots(knots);
         Assert.Equal(IL2CPP.Il2CppObjectBaseToPtr(knots), passed);
     }
 
@@ -175,10 +167,11 @@ public unsafe class UILineDrawerTests
         var spline = new Spline2D();
         Action call = name == "SetDirty" ? spline.SetDirty : spline.EnsureCurveCache;
         var seen = IntPtr.Zero;
-        WithBody<Spline2D>(token, (instance, args) => { seen = instance; return IntPtr.Zero; }, call);
+        using (Body.Of<Spline2D>(token, (instance, args) => { seen = instance; return IntPtr.Zero; }))
+            call();
         Assert.Equal(spline.Pointer, seen);
-        WithBody<Spline2D>(token, (instance, args) => throw new InvalidOperationException(name + " failed"),
-            () => Assert.Contains(name + " failed", Assert.Throws<Il2CppException>(call).Message));
+        using (Body.Of<Spline2D>(token, (instance, args) => throw new InvalidOperationException(name + " failed")))
+            Assert.Contains(name + " failed", Assert.Throws<Il2CppException>(call).Message);
     }
 
     [Fact]
@@ -194,17 +187,17 @@ public unsafe class UILineDrawerTests
         spline.m_IsLengthDirty = false;
         spline.m_Closed = true;
 
-        Assert.Equal(knots.Pointer, *(IntPtr*)FieldAddress<Spline2D>(spline, "m_Knots"));
+        Assert.Equal(knots.Pointer, *(IntPtr*)Body.Field<Spline2D>(spline.Pointer, "m_Knots"));
         Assert.Same(knots, spline.m_Knots);
         Assert.Null(spline.m_CachedCurves);
-        Assert.Equal(9.5f, *(float*)FieldAddress<Spline2D>(spline, "m_CachedLength"));
+        Assert.Equal(9.5f, *(float*)Body.Field<Spline2D>(spline.Pointer, "m_CachedLength"));
         Assert.Equal(16, spline.m_CachedLengthResolution);
-        Assert.Equal(1, *(byte*)FieldAddress<Spline2D>(spline, "m_IsDirty"));
+        Assert.Equal(1, *(byte*)Body.Field<Spline2D>(spline.Pointer, "m_IsDirty"));
         Assert.True(spline.m_IsDirty);
         Assert.False(spline.m_IsLengthDirty);
         Assert.True(spline.m_Closed);
         spline.m_Closed = false;
-        Assert.Equal(0, *(byte*)FieldAddress<Spline2D>(spline, "m_Closed"));
+        Assert.Equal(0, *(byte*)Body.Field<Spline2D>(spline.Pointer, "m_Closed"));
     }
 
     [Fact]

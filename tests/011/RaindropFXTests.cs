@@ -1,10 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RaindropFX;
+using Tests.Support;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.RenderGraphModule;
@@ -15,20 +14,6 @@ namespace Tests.P011;
 /// <summary>The proxies of the RaindropFX.URP image: blur pass, its closure holder and pass data, and the tools.</summary>
 public unsafe class RaindropProxyTests
 {
-    internal static void WithBody<T>(long token, NativeRuntime.MethodBody body, Action action)
-    {
-        var method = NativeRuntime.SetMethodBody<T>(token, body);
-        try { action(); }
-        finally { NativeRuntime.SetMethodBody(method, null); }
-    }
-
-    /// <summary>A native object of the class, wrapped, as the game would hand it over.</summary>
-    internal static T New<T>() where T : Il2CppObjectBase
-        => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
-    internal static IntPtr FieldAddress<T>(Il2CppObjectBase obj, string name)
-        => obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name));
-
     static IntPtr StaticField<T>(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name);
 
     [Fact]
@@ -45,41 +30,41 @@ public unsafe class RaindropProxyTests
     [InlineData(true)]
     public void NewBlurPass_ConstructsNativelyWithTheSettings(bool nullSettings)
     {
-        var settings = nullSettings ? null : New<RFXBlurPassSettings>();
+        var settings = nullSettings ? null : new RFXBlurPassSettings(Body.New<RFXBlurPassSettings>());
         IntPtr seenThis = IntPtr.Zero, seenSettings = (IntPtr)(-1);
-        WithBody<RFXBlurPass>(100663301, (instance, args) => { seenThis = instance; seenSettings = (IntPtr)args[0]; return IntPtr.Zero; }, () =>
+        using (Body.Of<RFXBlurPass>(100663301, (instance, args) => { seenThis = instance; seenSettings = (IntPtr)args[0]; return IntPtr.Zero; }))
         {
             var pass = new RFXBlurPass(settings);
             Assert.Equal(pass.Pointer, seenThis);
-        });
+        }
         Assert.Equal(IL2CPP.Il2CppObjectBaseToPtr(settings), seenSettings);
     }
 
     [Fact]
     public void BlurPassMethods_ForwardToTheGame()
     {
-        var pass = New<RFXBlurPass>();
-        var settings = New<RFXBlurPassSettings>();
+        var pass = new RFXBlurPass(Body.New<RFXBlurPass>());
+        var settings = new RFXBlurPassSettings(Body.New<RFXBlurPassSettings>());
         var graph = new RenderGraph();
         var frame = new ContextContainer();
         var calls = "";
-        WithBody<RFXBlurPass>(100663302, (i, a) => { Assert.Equal(pass.Pointer, i); Assert.Equal(settings.Pointer, (IntPtr)a[0]); calls += "S"; return IntPtr.Zero; }, () =>
-        WithBody<RFXBlurPass>(100663303, (i, a) => { Assert.Equal(pass.Pointer, i); calls += "D"; return IntPtr.Zero; }, () =>
-        WithBody<RFXBlurPass>(100663304, (i, a) =>
+        using (Body.Of<RFXBlurPass>(100663302, (i, a) => { Assert.Equal(pass.Pointer, i); Assert.Equal(settings.Pointer, (IntPtr)a[0]); calls += "S"; return IntPtr.Zero; }))
+        using (Body.Of<RFXBlurPass>(100663303, (i, a) => { Assert.Equal(pass.Pointer, i); calls += "D"; return IntPtr.Zero; }))
+        using (Body.Of<RFXBlurPass>(100663304, (i, a) =>
         {
             Assert.Equal(pass.Pointer, i);
             Assert.Equal(graph.Pointer, (IntPtr)a[0]);
             Assert.Equal(frame.Pointer, (IntPtr)a[1]);
             calls += "R";
             return IntPtr.Zero;
-        }, () =>
-        WithBody<RFXBlurPass>(100663305, (i, a) => NativeRuntime.Box(true), () =>
+        }))
+        using (Body.Of<RFXBlurPass>(100663305, (i, a) => NativeRuntime.Box(true)))
         {
             pass.Setup(settings);
             pass.Dispose();
             pass.RecordRenderGraph(graph, frame);
             Assert.True(pass.Constraints());
-        }))));
+        }
         Assert.Equal("SDR", calls);
         Assert.False(pass.Constraints());
     }
@@ -87,25 +72,25 @@ public unsafe class RaindropProxyTests
     [Fact]
     public void BlurPassRecording_RethrowsTheGamesException()
     {
-        var pass = New<RFXBlurPass>();
-        WithBody<RFXBlurPass>(100663304, (i, a) => throw new InvalidOperationException("no camera target"),
-            () => Assert.Contains("no camera target",
-                Assert.Throws<Il2CppException>(() => pass.RecordRenderGraph(new RenderGraph(), new ContextContainer())).Message));
+        var pass = new RFXBlurPass(Body.New<RFXBlurPass>());
+        using (Body.Of<RFXBlurPass>(100663304, (i, a) => throw new InvalidOperationException("no camera target")))
+            Assert.Contains("no camera target",
+                Assert.Throws<Il2CppException>(() => pass.RecordRenderGraph(new RenderGraph(), new ContextContainer())).Message);
     }
 
     [Fact]
     public void BlurPassFields_RoundTripThroughNativeMemory()
     {
-        var pass = New<RFXBlurPass>();
-        var settings = New<RFXBlurPassSettings>();
-        var material = New<Material>();
+        var pass = new RFXBlurPass(Body.New<RFXBlurPass>());
+        var settings = new RFXBlurPassSettings(Body.New<RFXBlurPassSettings>());
+        var material = new Material(Body.New<Material>());
         pass.settings = settings;
         pass.material = material;
         pass.blurTextureDescriptor = new RenderTextureDescriptor { width = 640, height = 360, depthBufferBits = 16 };
-        Assert.Equal(settings.Pointer, *(IntPtr*)FieldAddress<RFXBlurPass>(pass, "settings"));
+        Assert.Equal(settings.Pointer, *(IntPtr*)Body.Field<RFXBlurPass>(pass.Pointer, "settings"));
         Assert.Same(settings, pass.settings);
         Assert.Same(material, pass.material);
-        Assert.Equal(360, ((RenderTextureDescriptor*)FieldAddress<RFXBlurPass>(pass, "blurTextureDescriptor"))->height);
+        Assert.Equal(360, ((RenderTextureDescriptor*)Body.Field<RFXBlurPass>(pass.Pointer, "blurTextureDescriptor"))->height);
         Assert.Equal(640, pass.blurTextureDescriptor.width);
         pass.material = null;
         Assert.Null(pass.material);
@@ -125,10 +110,11 @@ public unsafe class RaindropProxyTests
     {
         var seen = IntPtr.Zero;
         RFXBlurPass.__c holder = null;
-        WithBody<RFXBlurPass.__c>(100663309, (i, a) => { seen = i; return IntPtr.Zero; }, () => holder = new RFXBlurPass.__c());
+        using (Body.Of<RFXBlurPass.__c>(100663309, (i, a) => { seen = i; return IntPtr.Zero; }))
+            holder = new RFXBlurPass.__c();
         Assert.Equal(holder.Pointer, seen);
 
-        var func = New<BaseRenderFunc<RFXBlurPass.PassData, RasterGraphContext>>();
+        var func = new BaseRenderFunc<RFXBlurPass.PassData, RasterGraphContext>(Body.New<BaseRenderFunc<RFXBlurPass.PassData, RasterGraphContext>>());
         RFXBlurPass.__c.__9 = holder;
         RFXBlurPass.__c.__9__11_0 = func;
         Assert.Same(holder, RFXBlurPass.__c.__9);
@@ -136,11 +122,11 @@ public unsafe class RaindropProxyTests
         RFXBlurPass.__c.__9__11_0 = null;
         Assert.Null(RFXBlurPass.__c.__9__11_0);
 
-        var data = New<RFXBlurPass.PassData>();
-        var context = New<RasterGraphContext>();
+        var data = new RFXBlurPass.PassData(Body.New<RFXBlurPass.PassData>());
+        var context = new RasterGraphContext(Body.New<RasterGraphContext>());
         IntPtr seenData = IntPtr.Zero, seenContext = IntPtr.Zero;
-        WithBody<RFXBlurPass.__c>(100663310, (i, a) => { seenData = (IntPtr)a[0]; seenContext = (IntPtr)a[1]; return IntPtr.Zero; },
-            () => holder._RecordRenderGraph_b__11_0(data, context));
+        using (Body.Of<RFXBlurPass.__c>(100663310, (i, a) => { seenData = (IntPtr)a[0]; seenContext = (IntPtr)a[1]; return IntPtr.Zero; }))
+            holder._RecordRenderGraph_b__11_0(data, context);
         Assert.Equal(data.Pointer, seenData);
         Assert.Equal(IL2CPP.il2cpp_object_unbox(context.Pointer), seenContext);
     }
@@ -149,8 +135,8 @@ public unsafe class RaindropProxyTests
     public void NewPassData_ConstructsNatively()
     {
         var seen = IntPtr.Zero;
-        WithBody<RFXBlurPass.PassData>(100663307, (i, a) => { seen = i; return IntPtr.Zero; }, () =>
-            Assert.Equal(new RFXBlurPass.PassData().Pointer, seen));
+        using (Body.Of<RFXBlurPass.PassData>(100663307, (i, a) => { seen = i; return IntPtr.Zero; }))
+            Assert.Equal(new RFXBlurPass.PassData().Pointer, seen);
     }
 
     [Fact]
@@ -160,37 +146,37 @@ public unsafe class RaindropProxyTests
         Assert.True(RaindropFX_Tools.debugLog);
 
         string logged = null;
-        WithBody<RaindropFX_Tools>(100663317, (i, a) => { Assert.Equal(IntPtr.Zero, i); logged = IL2CPP.Il2CppStringToManaged((IntPtr)a[0]); return IntPtr.Zero; },
-            () => RaindropFX_Tools.PrintLog("drops: 12"));
+        using (Body.Of<RaindropFX_Tools>(100663317, (i, a) => { Assert.Equal(IntPtr.Zero, i); logged = IL2CPP.Il2CppStringToManaged((IntPtr)a[0]); return IntPtr.Zero; }))
+            RaindropFX_Tools.PrintLog("drops: 12");
         Assert.Equal("drops: 12", logged);
 
-        var rt = New<RenderTexture>();
-        var tex = New<Texture2D>();
+        var rt = new RenderTexture(Body.New<RenderTexture>());
+        var tex = new Texture2D(Body.New<Texture2D>());
         IntPtr first = IntPtr.Zero, second = IntPtr.Zero;
-        WithBody<RaindropFX_Tools>(100663319, (i, a) => { first = (IntPtr)a[0]; second = (IntPtr)a[1]; return IntPtr.Zero; },
-            () => RaindropFX_Tools.RenderTextureToTexture2D(rt, tex));
+        using (Body.Of<RaindropFX_Tools>(100663319, (i, a) => { first = (IntPtr)a[0]; second = (IntPtr)a[1]; return IntPtr.Zero; }))
+            RaindropFX_Tools.RenderTextureToTexture2D(rt, tex);
         Assert.Equal((rt.Pointer, tex.Pointer), (first, second));
 
         Assert.Equal(new Vector2Int(0, 0), RaindropFX_Tools.GetViewSize());
-        WithBody<RaindropFX_Tools>(100663320, (i, a) => NativeRuntime.Box(new Vector2Int(1920, 1080)),
-            () => Assert.Equal(new Vector2Int(1920, 1080), RaindropFX_Tools.GetViewSize()));
+        using (Body.Of<RaindropFX_Tools>(100663320, (i, a) => NativeRuntime.Box(new Vector2Int(1920, 1080))))
+            Assert.Equal(new Vector2Int(1920, 1080), RaindropFX_Tools.GetViewSize());
 
         Assert.Null(RaindropFX_Tools.RenderTexToTex2D(rt));
-        WithBody<RaindropFX_Tools>(100663326, (i, a) => { Assert.Equal(rt.Pointer, (IntPtr)a[0]); return tex.Pointer; },
-            () => Assert.Same(tex, RaindropFX_Tools.RenderTexToTex2D(rt)));
+        using (Body.Of<RaindropFX_Tools>(100663326, (i, a) => { Assert.Equal(rt.Pointer, (IntPtr)a[0]); return tex.Pointer; }))
+            Assert.Same(tex, RaindropFX_Tools.RenderTexToTex2D(rt));
     }
 
     [Fact]
     public void ExecutePass_PassesTheUnboxedContext_AndNeedsOne()
     {
-        var data = New<RFX_CustomBlitter_PassData>();
-        var context = New<RasterGraphContext>();
+        var data = new RFX_CustomBlitter_PassData(Body.New<RFX_CustomBlitter_PassData>());
+        var context = new RasterGraphContext(Body.New<RasterGraphContext>());
         IntPtr seenData = IntPtr.Zero, seenContext = IntPtr.Zero;
-        WithBody<RaindropFX_Tools>(100663327, (i, a) => { seenData = (IntPtr)a[0]; seenContext = (IntPtr)a[1]; return IntPtr.Zero; }, () =>
+        using (Body.Of<RaindropFX_Tools>(100663327, (i, a) => { seenData = (IntPtr)a[0]; seenContext = (IntPtr)a[1]; return IntPtr.Zero; }))
         {
             RaindropFX_Tools.RFX_ExecutePass(data, context);
             Assert.Throws<NullReferenceException>(() => RaindropFX_Tools.RFX_ExecutePass(data, null));
-        });
+        }
         Assert.Equal(data.Pointer, seenData);
         Assert.Equal(IL2CPP.il2cpp_object_unbox(context.Pointer), seenContext);
     }
@@ -201,12 +187,12 @@ public unsafe class RaindropProxyTests
     public void BlitPass_CopiesTheParamsIntoANativeArray_ForTheGamesOverload(int extra)
     {
         var graph = new RenderGraph();
-        var material = New<Material>();
+        var material = new Material(Body.New<Material>());
         var binds = new RFX_CustomBlitter_TexBindInfo[extra];
         for (int k = 0; k < extra; k++)
-            binds[k] = New<RFX_CustomBlitter_TexBindInfo>();
+            binds[k] = new RFX_CustomBlitter_TexBindInfo(Body.New<RFX_CustomBlitter_TexBindInfo>());
         var calls = 0;
-        WithBody<RaindropFX_Tools>(100663328, (i, a) =>
+        using (Body.Of<RaindropFX_Tools>(100663328, (i, a) =>
         {
             calls++;
             Assert.Equal(graph.Pointer, (IntPtr)a[0]);
@@ -219,7 +205,8 @@ public unsafe class RaindropProxyTests
             for (int k = 0; k < extra; k++)
                 Assert.Equal(binds[k].Pointer, array[k].Pointer);
             return IntPtr.Zero;
-        }, () => RaindropFX_Tools.RFX_BlitPass(graph, default, default, material, "RFX Blit", 3, binds));
+        }))
+            RaindropFX_Tools.RFX_BlitPass(graph, default, default, material, "RFX Blit", 3, binds);
         Assert.Equal(1, calls);
     }
 }

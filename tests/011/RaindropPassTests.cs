@@ -2,12 +2,12 @@ using System;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using RaindropFX;
+using Tests.Support;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.RenderGraphModule;
 using UnityEngine.Rendering.Universal;
 using Xunit;
-using static Tests.P011.RaindropProxyTests;
 
 namespace Tests.P011;
 
@@ -29,7 +29,7 @@ public unsafe class RaindropPassTests : IDisposable
     }
 
     static void SetRef<T>(Il2CppSystem.Object obj, string field, Il2CppSystem.Object value)
-        => *(IntPtr*)FieldAddress<T>(obj, field) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        => *(IntPtr*)Body.Field<T>(obj.Pointer, field) = IL2CPP.Il2CppObjectBaseToPtr(value);
 
     static object Private(RaindropFX_URPPass pass, string field)
         => typeof(RaindropFX_URPPass).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pass);
@@ -37,15 +37,15 @@ public unsafe class RaindropPassTests : IDisposable
     /// <summary>A pass whose solver and component hold what the game would have set up.</summary>
     static RaindropFX_URPPass NewPass(out RaindropGenerator solver)
     {
-        solver = New<RaindropGenerator>();
+        solver = new RaindropGenerator(Body.New<RaindropGenerator>());
         foreach (var name in new[] { "temp3D", "temp3D2", "temp3DD", "temp3DWip", "temp3DWipD", "rfxD" })
-            SetRef<RaindropGenerator>(solver, name, New<RenderTexture>());
-        SetRef<RaindropGenerator>(solver, "wet", New<RFX_WetMap>());
-        SetRef<RaindropGenerator>(solver, "areaMap", New<Texture2D>());
-        *(Vector3*)FieldAddress<RaindropGenerator>(solver, "size") = new Vector3(1, 1, 1);
-        var component = New<RaindropFX_URP>();
-        SetRef<RaindropFX_URP>(component, "wiperBlade", New<GameObject>());
-        return new RaindropFX_URPPass(null) { solver = solver, Component = component, material = New<Material>() };
+            SetRef<RaindropGenerator>(solver, name, new RenderTexture(Body.New<RenderTexture>()));
+        SetRef<RaindropGenerator>(solver, "wet", new RFX_WetMap(Body.New<RFX_WetMap>()));
+        SetRef<RaindropGenerator>(solver, "areaMap", new Texture2D(Body.New<Texture2D>()));
+        *(Vector3*)Body.Field<RaindropGenerator>(solver.Pointer, "size") = new Vector3(1, 1, 1);
+        var component = new RaindropFX_URP(Body.New<RaindropFX_URP>());
+        SetRef<RaindropFX_URP>(component, "wiperBlade", new GameObject(Body.New<GameObject>()));
+        return new RaindropFX_URPPass(null) { solver = solver, Component = component, material = new Material(Body.New<Material>()) };
     }
 
     static ContextContainer Frame(RenderTextureDescriptor target)
@@ -103,9 +103,9 @@ public unsafe class RaindropPassTests : IDisposable
         Screen.width = 1280;
         Screen.height = 720;
         var pass = NewPass(out _);
-        WithBody<Platform>(PlayerWidth, (i, a) => NativeRuntime.Box(2560), () =>
-        WithBody<Platform>(PlayerHeight, (i, a) => NativeRuntime.Box(1440), () =>
-            pass.RecordRenderGraph(new RenderGraph(), Frame(new RenderTextureDescriptor { width = 1, height = 1, depthBufferBits = 24 }))));
+        using (Body.Of<Platform>(PlayerWidth, (i, a) => NativeRuntime.Box(2560)))
+        using (Body.Of<Platform>(PlayerHeight, (i, a) => NativeRuntime.Box(1440)))
+            pass.RecordRenderGraph(new RenderGraph(), Frame(new RenderTextureDescriptor { width = 1, height = 1, depthBufferBits = 24 }));
         var target = (RenderTextureDescriptor)Private(pass, "destTextureDescriptor");
         Assert.Equal((width, height, 0), (target.width, target.height, target.depthBufferBits));
     }
@@ -117,13 +117,13 @@ public unsafe class RaindropPassTests : IDisposable
         int inits = 0;
         var rw = new bool?();
         IntPtr blade = IntPtr.Zero, wiperMaterial = (IntPtr)(-1);
-        WithBody<RaindropGenerator>(Init, (i, a) => { Assert.Equal(solver.Pointer, i); inits++; return IntPtr.Zero; }, () =>
-        WithBody<RFX_WetMap>(SetRW, (i, a) => { Assert.Equal(solver.wet.Pointer, i); rw = *(bool*)a[0]; return IntPtr.Zero; }, () =>
-        WithBody<Wiper>(WiperCtor, (i, a) => { blade = (IntPtr)a[0]; wiperMaterial = (IntPtr)a[1]; return IntPtr.Zero; }, () =>
+        using (Body.Of<RaindropGenerator>(Init, (i, a) => { Assert.Equal(solver.Pointer, i); inits++; return IntPtr.Zero; }))
+        using (Body.Of<RFX_WetMap>(SetRW, (i, a) => { Assert.Equal(solver.wet.Pointer, i); rw = *(bool*)a[0]; return IntPtr.Zero; }))
+        using (Body.Of<Wiper>(WiperCtor, (i, a) => { blade = (IntPtr)a[0]; wiperMaterial = (IntPtr)a[1]; return IntPtr.Zero; }))
         {
             pass.RecordRenderGraph(new RenderGraph(), Frame(default));
             pass.RecordRenderGraph(new RenderGraph(), Frame(default));
-        })));
+        }
         Assert.Equal(1, inits);
         Assert.Equal(true, rw);
         Assert.Equal((pass.Component.wiperBlade.Pointer, IntPtr.Zero), (blade, wiperMaterial));
@@ -139,13 +139,13 @@ public unsafe class RaindropPassTests : IDisposable
         var pass = NewPass(out _);
         var graph = new RenderGraph();
         int inits = 0;
-        WithBody<RaindropGenerator>(Init, (i, a) => ++inits == 1 ? throw new InvalidOperationException("solver not ready") : IntPtr.Zero, () =>
+        using (Body.Of<RaindropGenerator>(Init, (i, a) => ++inits == 1 ? throw new InvalidOperationException("solver not ready") : IntPtr.Zero))
         {
             Assert.Contains("solver not ready", Assert.Throws<Il2CppException>(() => pass.RecordRenderGraph(graph, Frame(default))).Message);
             Assert.False((bool)Private(pass, "initFlag"));
             Assert.Empty(graph.rasterPasses);
             pass.RecordRenderGraph(graph, Frame(default));
-        });
+        }
         Assert.Equal(2, inits);
         Assert.True((bool)Private(pass, "initFlag"));
     }
@@ -196,7 +196,7 @@ public unsafe class RaindropPassTests : IDisposable
     public void Ready_OnlyWhilePlayingWithEverythingInPlace(string missing)
     {
         var pass = NewPass(out var solver);
-        typeof(RaindropFX_URPPass).GetField("wiper", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(pass, New<Wiper>());
+        typeof(RaindropFX_URPPass).GetField("wiper", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(pass, new Wiper(Body.New<Wiper>()));
         Application.isPlaying = missing != "not playing";
         switch (missing)
         {
@@ -206,8 +206,8 @@ public unsafe class RaindropPassTests : IDisposable
             case "wiper": typeof(RaindropFX_URPPass).GetField("wiper", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(pass, null); break;
             case "wiperBlade": SetRef<RaindropFX_URP>(pass.Component, "wiperBlade", null); break;
             case "areaMap": SetRef<RaindropGenerator>(solver, "areaMap", null); break;
-            case "size": *(Vector3*)FieldAddress<RaindropGenerator>(solver, "size") = new Vector3(0, 0, 0); break;
-            case "DestPass": *(int*)FieldAddress<RaindropGenerator>(solver, "DestPass") = -1; break;
+            case "size": *(Vector3*)Body.Field<RaindropGenerator>(solver.Pointer, "size") = new Vector3(0, 0, 0); break;
+            case "DestPass": *(int*)Body.Field<RaindropGenerator>(solver.Pointer, "DestPass") = -1; break;
         }
         var ready = (bool)typeof(RaindropFX_URPPass).GetMethod("Constraints", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pass, null);
         Assert.Equal(missing == "", ready);

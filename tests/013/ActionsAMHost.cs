@@ -15,14 +15,6 @@ namespace Tests.P013
     /// </summary>
     public abstract unsafe class ActionsAMHost : RestNative
     {
-        /// <summary>A native object of the proxy's class, wrapped as the host hands it over.</summary>
-        protected static Il2CppObjectBase Native(Type proxy)
-        {
-            var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(proxy).GetProperty("NativeClassPtr").GetValue(null);
-            Assert.NotEqual(IntPtr.Zero, klass);
-            return (Il2CppObjectBase)NativeRuntime.FromNative(proxy, (void*)IL2CPP.il2cpp_object_new(klass));
-        }
-
         /// <summary>The handle the proxy keeps for one of its own methods or fields, in either naming the files use.</summary>
         protected static IntPtr HandleOf(Type proxy, string member, string kind)
         {

@@ -13,7 +13,7 @@ namespace Tests.P013
     /// its target through the FSM, asks the game's component cache, reads one property of the cached SpriteRenderer into
     /// its output variable on a hit, and finishes either way.
     /// </summary>
-    public unsafe class ActionsAMSpriteLogicTests : ActionsAMHost
+    public unsafe class ActionsAMSpriteLogicTests : RestNative
     {
         readonly List<string> seen = new List<string>();
         readonly SpriteRenderer renderer = New<SpriteRenderer>();

@@ -15,14 +15,6 @@ namespace Tests.P013
     /// </summary>
     public abstract unsafe class ActionsNZHost : RestNative
     {
-        /// <summary>A native object of the proxy's class, wrapped as the host hands it over.</summary>
-        protected static Il2CppObjectBase Native(Type proxy)
-        {
-            var klass = NativeRuntime.ClassPointerOf(proxy);
-            Assert.NotEqual(IntPtr.Zero, klass);
-            return (Il2CppObjectBase)NativeRuntime.FromNative(proxy, (void*)IL2CPP.il2cpp_object_new(klass));
-        }
-
         /// <summary>
         /// The handle the proxy keeps for one of its own methods or fields, in any naming the files use
         /// (<c>NativeMethodInfoPtr_Name_…</c>, <c>NativeMethodInfoPtr_Name</c>, <c>NameMethodPtr</c>, <c>NativeFieldInfoPtr_name</c>, <c>NameFieldPtr</c>).

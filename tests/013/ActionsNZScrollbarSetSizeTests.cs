@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using QuavoriaGames.PlayMaker;
 using QuavoriaGames.PlayMaker.Actions;
+using Tests.Support;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -27,13 +28,13 @@ namespace Tests.P013
             EngineHost.Reset();
             owner = new GameObject("Options menu");
             // Variables and the owner default keep what is set in their own native fields.
-            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_set_OwnerOption_Public_set_Void_OwnerDefaultOption_0", (self, args) => { *(int*)Field<FsmOwnerDefault>(self, "ownerOption") = *(int*)args[0]; return IntPtr.Zero; });
-            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_get_OwnerOption_Public_get_OwnerDefaultOption_0", (self, args) => NativeRuntime.Box(*(int*)Field<FsmOwnerDefault>(self, "ownerOption")));
-            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_set_GameObject_Public_set_Void_FsmGameObject_0", (self, args) => { *(IntPtr*)Field<FsmOwnerDefault>(self, "gameObject") = (IntPtr)args[0]; return IntPtr.Zero; });
-            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_get_GameObject_Public_get_FsmGameObject_0", (self, args) => *(IntPtr*)Field<FsmOwnerDefault>(self, "gameObject"));
-            On(typeof(FsmGameObject), "NativeMethodInfoPtr_get_Value_Public_get_GameObject_0", (self, args) => *(IntPtr*)Field<FsmGameObject>(self, "value"));
-            On(typeof(FsmFloat), "NativeMethodInfoPtr_get_Value_Public_get_Single_0", (self, args) => NativeRuntime.Box(*(float*)Field<FsmFloat>(self, "value")));
-            On(typeof(FsmBool), "NativeMethodInfoPtr_get_Value_Public_get_Boolean_0", (self, args) => NativeRuntime.Box(*(bool*)Field<FsmBool>(self, "value")));
+            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_set_OwnerOption_Public_set_Void_OwnerDefaultOption_0", (self, args) => { *(int*)Body.Field<FsmOwnerDefault>(self, "ownerOption") = *(int*)args[0]; return IntPtr.Zero; });
+            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_get_OwnerOption_Public_get_OwnerDefaultOption_0", (self, args) => NativeRuntime.Box(*(int*)Body.Field<FsmOwnerDefault>(self, "ownerOption")));
+            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_set_GameObject_Public_set_Void_FsmGameObject_0", (self, args) => { *(IntPtr*)Body.Field<FsmOwnerDefault>(self, "gameObject") = (IntPtr)args[0]; return IntPtr.Zero; });
+            On(typeof(FsmOwnerDefault), "NativeMethodInfoPtr_get_GameObject_Public_get_FsmGameObject_0", (self, args) => *(IntPtr*)Body.Field<FsmOwnerDefault>(self, "gameObject"));
+            On(typeof(FsmGameObject), "NativeMethodInfoPtr_get_Value_Public_get_GameObject_0", (self, args) => *(IntPtr*)Body.Field<FsmGameObject>(self, "value"));
+            On(typeof(FsmFloat), "NativeMethodInfoPtr_get_Value_Public_get_Single_0", (self, args) => NativeRuntime.Box(*(float*)Body.Field<FsmFloat>(self, "value")));
+            On(typeof(FsmBool), "NativeMethodInfoPtr_get_Value_Public_get_Boolean_0", (self, args) => NativeRuntime.Box(*(bool*)Body.Field<FsmBool>(self, "value")));
             On(typeof(NamedVariable), "NativeMethodInfoPtr_set_UseVariable_Public_set_Void_Boolean_0", (self, args) => { useVariable.Add(*(bool*)args[0]); return IntPtr.Zero; });
             // The action's state in its FSM.
             var fsm = New<Fsm>();
@@ -52,12 +53,10 @@ namespace Tests.P013
             {
                 var found = Il2CppObjectPool.Get<GameObject>((IntPtr)args[0]).GetComponent<Scrollbar>();
                 if (found != null)
-                    *(IntPtr*)Field<ComponentAction<Scrollbar>>(self, "cachedComponent") = found.Pointer;
+                    *(IntPtr*)Body.Field<ComponentAction<Scrollbar>>(self, "cachedComponent") = found.Pointer;
                 return NativeRuntime.Box(found != null);
             });
         }
-
-        static IntPtr Field<T>(IntPtr obj, string name) => obj + (int)IL2CPP.il2cpp_field_get_offset(Handle(typeof(T), "NativeFieldInfoPtr_" + name));
 
         /// <summary>A Reset action whose size variable holds the given value (the FSM variable's own field).</summary>
         static UiScrollbarSetSize Action(float size, bool resetOnExit = false, bool everyFrame = false)

@@ -5,6 +5,7 @@ using BelnoRex.Glitches.Distortions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Tests.Support;
 using Xunit;
 using DistortionsRotate = BelnoRex.Glitches.Distortions.Rotate;
 using InterferencesRotate = BelnoRex.Glitches.Interferences.Rotate;
@@ -248,9 +249,9 @@ namespace Tests.P013
             {
                 var layers = new Il2CppSystem.Collections.Generic.List<Layer>();
                 var layer = New<Layer>();
-                *(IntPtr*)FieldAddress(layer, typeof(Layer), "NativeFieldInfoPtr_Sky") = New<Sky>().Pointer;
+                *(IntPtr*)Body.Field<Layer>(layer.Pointer, "Sky") = New<Sky>().Pointer;
                 layers.Add(layer);
-                *(IntPtr*)FieldAddress(Il2CppObjectPool.Get<InterferencesSettings>(self), typeof(InterferencesSettings), "NativeFieldInfoPtr_Layers") = layers.Pointer;
+                *(IntPtr*)Body.Field<InterferencesSettings>(self, "Layers") = layers.Pointer;
                 return IntPtr.Zero;
             });
             On<InterferencesSettings>(100663878, (self, args) => { loaded = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return texture.Pointer; });
@@ -261,7 +262,7 @@ namespace Tests.P013
             var settings = (InterferencesSettings)typeof(InterferencesDemo).GetField("settings", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(demo);
             var sky = settings.Layers[0].Sky;
             Assert.Equal("grass", loaded);
-            Assert.Equal(texture.Pointer, *(IntPtr*)FieldAddress(sky, typeof(Sky), "NativeFieldInfoPtr_colorMap"));
+            Assert.Equal(texture.Pointer, *(IntPtr*)Body.Field<Sky>(sky.Pointer, "colorMap"));
         }
 
         [Fact]

@@ -15,36 +15,28 @@ namespace Tests.P013
         protected static T New<T>() where T : Il2CppObjectBase
             => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
-        /// <summary>Registers the game's body for the method with this token in T's class.</summary>
-        protected IntPtr On<T>(long token, NativeRuntime.MethodBody body)
+        /// <summary>A native object of the proxy's class, wrapped as the host hands it over.</summary>
+        protected static unsafe Il2CppObjectBase Native(Type proxy)
         {
-            var method = NativeRuntime.SetMethodBody<T>(token, body);
-            bodies.Add(method);
-            return method;
+            var klass = NativeRuntime.ClassPointerOf(proxy);
+            Xunit.Assert.NotEqual(IntPtr.Zero, klass);
+            return (Il2CppObjectBase)NativeRuntime.FromNative(proxy, (void*)IL2CPP.il2cpp_object_new(klass));
         }
+
+        /// <summary>Registers the game's body for the method with this token in T's class.</summary>
+        protected void On<T>(long token, NativeRuntime.MethodBody body) => bodies.Add(NativeRuntime.SetMethodBody<T>(token, body));
 
         /// <summary>Registers the game's body for the method whose handle a proxy keeps in the named private static field.</summary>
-        protected IntPtr On(Type proxy, string handleField, NativeRuntime.MethodBody body)
-        {
-            var method = Handle(proxy, handleField);
-            NativeRuntime.SetMethodBody(method, body);
-            bodies.Add(method);
-            return method;
-        }
+        protected void On(Type proxy, string handleField, NativeRuntime.MethodBody body) => On(Handle(proxy, handleField), body);
 
         /// <summary>Registers the game's body for a method handle.</summary>
-        protected IntPtr On(IntPtr method, NativeRuntime.MethodBody body)
+        protected void On(IntPtr method, NativeRuntime.MethodBody body)
         {
             NativeRuntime.SetMethodBody(method, body);
             bodies.Add(method);
-            return method;
         }
 
         protected static IntPtr Handle(Type proxy, string field) => Tests.Support.Native.Handle(proxy, field);
-
-        /// <summary>Address of a native field of an object, as the game lays it out.</summary>
-        protected static unsafe IntPtr FieldAddress(Il2CppObjectBase obj, Type proxy, string handleField)
-            => obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Handle(proxy, handleField));
 
         public void Dispose()
         {

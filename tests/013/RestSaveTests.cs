@@ -6,6 +6,7 @@ using Pellatia.Platform.SaveGame;
 using Pellatia.Save;
 using Pellatia.Save.GameSegments.SaveSlot;
 using Pellatia.Save.SaveMetaDataFactory;
+using Tests.Support;
 using UnityEngine.Events;
 using Xunit;
 
@@ -47,7 +48,7 @@ namespace Tests.P013
         public void SaveSlotSegmentNameWrittenInPlaceIsWhatTheGameReads()
         {
             On<SaveSlotSegment>(100663745, (self, args) =>
-                *(IntPtr*)FieldAddress(Il2CppObjectPool.Get<SaveSlotSegment>(self), typeof(SaveSlotSegment), "NativeFieldInfoPtr__SegmentName_k__BackingField"));
+                *(IntPtr*)Body.Field<SaveSlotSegment>(self, "<SegmentName>k__BackingField"));
             var segment = New<SaveSlotSegment>();
 
             segment._SegmentName_k__BackingField = "slot_3";
@@ -62,7 +63,7 @@ namespace Tests.P013
 
             machine._i_5__2 = 7;
 
-            Assert.Equal(7, *(int*)FieldAddress(machine, typeof(SaveGameIOAdapter.__c__DisplayClass22_0.__ClearDataForProfile_b__0_d), "NativeFieldInfoPtr__i_5__2"));
+            Assert.Equal(7, *(int*)Body.Field<SaveGameIOAdapter.__c__DisplayClass22_0.__ClearDataForProfile_b__0_d>(machine.Pointer, "<i>5__2"));
             Assert.EndsWith("<<ClearDataForProfile>b__0>d", NativeRuntime.ClassName(machine.ObjectClass));
         }
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Pellatia.Platform.SaveGame;
 using Pellatia.Platform.SaveGame.Extensions;
 using Pellatia.Platform.User;
-using Tests.P019;
+using Tests.Support;
 using UnityEngine;
 using Xunit;
 
@@ -12,8 +12,6 @@ namespace Tests.P017
 {
     public unsafe class ExtensionTests
     {
-        static T New<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
         static IntPtr RegisterMethodFor<T>()
             => (IntPtr)typeof(SaveGameServiceExtensions)
                 .GetNestedType("MethodInfoStoreGeneric_RegisterAsRegisteredSegment_Public_Static_RegisteredSegment_1_T_ISaveGameService_0`1", BindingFlags.NonPublic)
@@ -22,8 +20,8 @@ namespace Tests.P017
         [Fact]
         public void RegisteringASegmentTypeCallsTheGamesMethodForThatType()
         {
-            var service = New(p => new ISaveGameService(p));
-            var handle = New(p => new RegisteredSegment<SaveProbe>(p));
+            var service = new ISaveGameService(Body.New<ISaveGameService>());
+            var handle = new RegisteredSegment<SaveProbe>(Body.New<RegisteredSegment<SaveProbe>>());
             var method = RegisterMethodFor<SaveProbe>();
             Assert.NotEqual(IntPtr.Zero, method);
             Assert.NotEqual(method, RegisterMethodFor<Il2CppSystem.Object>());
@@ -31,7 +29,7 @@ namespace Tests.P017
             try
             {
                 Assert.Same(handle, service.RegisterAsRegisteredSegment<SaveProbe>());
-                Assert.Null(New(p => new ISaveGameService(p)).RegisterAsRegisteredSegment<SaveProbe>());
+                Assert.Null(new ISaveGameService(Body.New<ISaveGameService>()).RegisterAsRegisteredSegment<SaveProbe>());
             }
             finally
             {
@@ -43,14 +41,14 @@ namespace Tests.P017
         public void TheAwaitableSaveOperationsPassTheirArgumentsAndReturnTheGamesAwaitable()
         {
             var t = typeof(SaveGameServiceAwaitableExtensions);
-            var service = New(p => new ISaveGameService(p));
-            var user = New(p => new IUser(p));
-            var metadata = New(p => new SaveMetaData(p));
-            var pending = New(p => new Awaitable<SaveGameError>(p));
-            var idle = New(p => new Awaitable(p));
-            var init = Native.Body(t, "NativeMethodInfoPtr_InitialiseAsync_Public_Static_Awaitable_1_SaveGameError_ISaveGameService_IUser_SaveMetaData_0",
+            var service = new ISaveGameService(Body.New<ISaveGameService>());
+            var user = new IUser(Body.New<IUser>());
+            var metadata = new SaveMetaData(Body.New<SaveMetaData>());
+            var pending = new Awaitable<SaveGameError>(Body.New<Awaitable<SaveGameError>>());
+            var idle = new Awaitable(Body.New<Awaitable>());
+            var init = Body.Of(t, "NativeMethodInfoPtr_InitialiseAsync_Public_Static_Awaitable_1_SaveGameError_ISaveGameService_IUser_SaveMetaData_0",
                 (self, args) => (IntPtr)args[0] == service.Pointer && (IntPtr)args[1] == user.Pointer && (IntPtr)args[2] == metadata.Pointer ? pending.Pointer : IntPtr.Zero);
-            var wait = Native.Body(t, "NativeMethodInfoPtr_WaitUntilNotBusy_Private_Static_Awaitable_ISaveGameService_0",
+            var wait = Body.Of(t, "NativeMethodInfoPtr_WaitUntilNotBusy_Private_Static_Awaitable_ISaveGameService_0",
                 (self, args) => (IntPtr)args[0] == IntPtr.Zero ? throw new ArgumentNullException("service") : idle.Pointer);
             try
             {
@@ -61,8 +59,8 @@ namespace Tests.P017
             }
             finally
             {
-                NativeRuntime.SetMethodBody(init, null);
-                NativeRuntime.SetMethodBody(wait, null);
+                init.Dispose();
+                wait.Dispose();
             }
         }
 
@@ -71,7 +69,7 @@ namespace Tests.P017
         {
             var t = typeof(SaveGameServiceAwaitableExtensions._SaveAsync_d__2);
             var state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveGameServiceAwaitableExtensions._SaveAsync_d__2>.NativeClassPtr, "<>1__state");
-            var step = Native.Body(t, "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0", (self, args) =>
+            var step = Body.Of(t, "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0", (self, args) =>
             {
                 // The game's MoveNext works on the unboxed struct data.
                 *(int*)((byte*)self - NativeRuntime.ObjectHeaderSize + IL2CPP.il2cpp_field_get_offset(state)) += 1;
@@ -90,7 +88,7 @@ namespace Tests.P017
             }
             finally
             {
-                NativeRuntime.SetMethodBody(step, null);
+                step.Dispose();
             }
         }
     }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Pellatia.Platform.SaveGame.Extensions;
-using Tests.P019;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.P017
@@ -18,23 +18,23 @@ namespace Tests.P017
 
     public unsafe class SegmentTests
     {
-        static FastList<byte> NewList() => new FastList<byte>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FastList<byte>>.NativeClassPtr));
+        static FastList<byte> NewList() => new FastList<byte>(Body.New<FastList<byte>>());
 
         /// <summary>Registers game bodies on one proxy type and removes them afterwards.</summary>
         sealed class Game : IDisposable
         {
-            readonly System.Collections.Generic.List<IntPtr> methods = new System.Collections.Generic.List<IntPtr>();
+            readonly System.Collections.Generic.List<Body> methods = new System.Collections.Generic.List<Body>();
             readonly Type proxy;
 
             public Game(Type proxy) => this.proxy = proxy;
 
             public Game On(string handle, NativeRuntime.MethodBody body)
             {
-                methods.Add(Native.Body(proxy, handle, body));
+                methods.Add(Body.Of(proxy, handle, body));
                 return this;
             }
 
-            public void Dispose() => methods.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+            public void Dispose() => methods.ForEach(m => m.Dispose());
         }
 
         [Fact]
@@ -95,9 +95,8 @@ namespace Tests.P017
         public void ARegisteredSegmentReadsTheSegmentAndIdTheGameStored()
         {
             var probe = new SaveProbe();
-            var obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RegisteredSegment<SaveProbe>>.NativeClassPtr);
-            var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RegisteredSegment<SaveProbe>>.NativeClassPtr, "Segment");
-            *(IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(field)) = probe.Pointer;
+            var obj = Body.New<RegisteredSegment<SaveProbe>>();
+            *(IntPtr*)Body.Field<RegisteredSegment<SaveProbe>>(obj, "Segment") = probe.Pointer;
 
             var handle = new RegisteredSegment<SaveProbe>(obj) { Id = 7 };
             Assert.Same(probe, handle.Segment);
@@ -107,8 +106,8 @@ namespace Tests.P017
         [Fact]
         public void TheStaticBlobsCopyTheWholeNativeBlock()
         {
-            Tests.P002.Blob.RoundTrip(typeof(ByteSegment), "_9CE4399B88F665195C96CFFE6753E1DC237B51B28BD92573D33CB65A2584E657", 308);
-            Tests.P002.Blob.RoundTrip(typeof(ByteSegment), "F68310B0C3A3BD43150815FA9E2E5A9313A7CB401787792048B4ADBFB1DF152C", 363);
+            Blob.RoundTrip(typeof(ByteSegment), "_9CE4399B88F665195C96CFFE6753E1DC237B51B28BD92573D33CB65A2584E657", 308);
+            Blob.RoundTrip(typeof(ByteSegment), "F68310B0C3A3BD43150815FA9E2E5A9313A7CB401787792048B4ADBFB1DF152C", 363);
         }
     }
 }

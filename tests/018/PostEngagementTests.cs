@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Pellatia.Input;
 using Pellatia.PostEngagement;
-using Tests.P019;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.P018
@@ -15,11 +15,11 @@ namespace Tests.P018
         public void ThePostEngagementServiceForwardsLostEventsToTheGame()
         {
             var t = typeof(PostEngagementService);
-            var bodies = new List<IntPtr>
+            var bodies = new List<Body>
             {
-                Native.Body(t, "NativeMethodInfoPtr_add_OnStartedHandlingLostEvent_Public_Virtual_Final_New_add_Void_Action_0",
+                Body.Of(t, "NativeMethodInfoPtr_add_OnStartedHandlingLostEvent_Public_Virtual_Final_New_add_Void_Action_0",
                     (self, args) => { Il2CppObjectPool.Get<PostEngagementService>(self).OnStartedHandlingLostEvent = Il2CppObjectPool.Get<Il2CppSystem.Action>((IntPtr)args[0]); return IntPtr.Zero; }),
-                Native.Body(t, "NativeMethodInfoPtr_SetLostUser_Public_Virtual_Final_New_Void_0", (self, args) =>
+                Body.Of(t, "NativeMethodInfoPtr_SetLostUser_Public_Virtual_Final_New_Void_0", (self, args) =>
                 {
                     var s = Il2CppObjectPool.Get<PostEngagementService>(self);
                     if (s._postEngagement)
@@ -29,11 +29,11 @@ namespace Tests.P018
                     }
                     return IntPtr.Zero;
                 }),
-                Native.Body(t, "NativeMethodInfoPtr_SetProgressedPassedEngagement_Public_Virtual_Final_New_Void_0",
+                Body.Of(t, "NativeMethodInfoPtr_SetProgressedPassedEngagement_Public_Virtual_Final_New_Void_0",
                     (self, args) => { Il2CppObjectPool.Get<PostEngagementService>(self)._postEngagement = true; return IntPtr.Zero; }),
-                Native.Body(t, "NativeMethodInfoPtr_get_IsPostEngagement_Public_Virtual_Final_New_get_Boolean_0",
+                Body.Of(t, "NativeMethodInfoPtr_get_IsPostEngagement_Public_Virtual_Final_New_get_Boolean_0",
                     (self, args) => NativeRuntime.Box(Il2CppObjectPool.Get<PostEngagementService>(self)._postEngagement)),
-                Native.Body(t, "NativeMethodInfoPtr_get_IsHandlingLostEvent_Private_get_Boolean_0",
+                Body.Of(t, "NativeMethodInfoPtr_get_IsHandlingLostEvent_Private_get_Boolean_0",
                     (self, args) => NativeRuntime.Box(Il2CppObjectPool.Get<PostEngagementService>(self)._handlingLostEvent)),
             };
             try
@@ -51,7 +51,7 @@ namespace Tests.P018
             }
             finally
             {
-                bodies.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+                bodies.ForEach(m => m.Dispose());
             }
         }
 
@@ -67,15 +67,15 @@ namespace Tests.P018
         public void TheInterfaceAndTheLostServicesForwardToTheObject()
         {
             var calls = new List<string>();
-            var device = new IDeviceId(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IDeviceId>.NativeClassPtr));
-            var bodies = new List<IntPtr>
+            var device = new IDeviceId(Body.New<IDeviceId>());
+            var bodies = new List<Body>
             {
-                Native.Body(typeof(IPostEngagementService), "NativeMethodInfoPtr_SetLostLastActiveDevice_Public_Abstract_Virtual_New_Void_0", (self, args) => { calls.Add("lost device"); return IntPtr.Zero; }),
-                Native.Body(typeof(IPostEngagementService), "NativeMethodInfoPtr_get_IsPostEngagement_Public_Abstract_Virtual_New_get_Boolean_0", (self, args) => NativeRuntime.Box(true)),
-                Native.Body(typeof(LostEngagedUserService), "NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0", (self, args) => { calls.Add("user start"); return IntPtr.Zero; }),
-                Native.Body(typeof(LostLastActiveDeviceService), "NativeMethodInfoPtr_OnDeviceDisconnected_Private_Void_IDeviceId_0",
+                Body.Of(typeof(IPostEngagementService), "NativeMethodInfoPtr_SetLostLastActiveDevice_Public_Abstract_Virtual_New_Void_0", (self, args) => { calls.Add("lost device"); return IntPtr.Zero; }),
+                Body.Of(typeof(IPostEngagementService), "NativeMethodInfoPtr_get_IsPostEngagement_Public_Abstract_Virtual_New_get_Boolean_0", (self, args) => NativeRuntime.Box(true)),
+                Body.Of(typeof(LostEngagedUserService), "NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0", (self, args) => { calls.Add("user start"); return IntPtr.Zero; }),
+                Body.Of(typeof(LostLastActiveDeviceService), "NativeMethodInfoPtr_OnDeviceDisconnected_Private_Void_IDeviceId_0",
                     (self, args) => { calls.Add((IntPtr)args[0] == device.Pointer ? "device gone" : "other"); return IntPtr.Zero; }),
-                Native.Body(typeof(PostEngagementServiceRegisterer), "NativeMethodInfoPtr_RegisterServices_Public_Static_Void_0", (self, args) => { calls.Add("registered"); return IntPtr.Zero; }),
+                Body.Of(typeof(PostEngagementServiceRegisterer), "NativeMethodInfoPtr_RegisterServices_Public_Static_Void_0", (self, args) => { calls.Add("registered"); return IntPtr.Zero; }),
             };
             try
             {
@@ -89,7 +89,7 @@ namespace Tests.P018
             }
             finally
             {
-                bodies.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+                bodies.ForEach(m => m.Dispose());
             }
         }
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Pellatia.Suspend;
-using Tests.P019;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.P018
@@ -16,15 +16,15 @@ namespace Tests.P018
             var t = typeof(SuspendService);
             // The game's rules, as its native bodies would run them: handlers go into the event field,
             // the ref count suspends the game and raises the event.
-            var bodies = new List<IntPtr>
+            var bodies = new List<Body>
             {
-                Native.Body(t, "NativeMethodInfoPtr_add_OnSuspendedEvent_Public_Virtual_Final_New_add_Void_Action_0", (self, args) =>
+                Body.Of(t, "NativeMethodInfoPtr_add_OnSuspendedEvent_Public_Virtual_Final_New_add_Void_Action_0", (self, args) =>
                 {
                     var s = Il2CppObjectPool.Get<SuspendService>(self);
                     s.OnSuspendedEvent = (Il2CppSystem.Action)Il2CppSystem.Delegate.Combine(s.OnSuspendedEvent, Il2CppObjectPool.Get<Il2CppSystem.Action>((IntPtr)args[0]))?.Cast<Il2CppSystem.Action>();
                     return IntPtr.Zero;
                 }),
-                Native.Body(t, "NativeMethodInfoPtr_IncreaseSuspendRefCount_Private_Void_0", (self, args) =>
+                Body.Of(t, "NativeMethodInfoPtr_IncreaseSuspendRefCount_Private_Void_0", (self, args) =>
                 {
                     var s = Il2CppObjectPool.Get<SuspendService>(self);
                     if (s._gameSuspendRequestRefCount++ == 0)
@@ -34,9 +34,9 @@ namespace Tests.P018
                     }
                     return IntPtr.Zero;
                 }),
-                Native.Body(t, "NativeMethodInfoPtr_IsGameSuspended_Public_Virtual_Final_New_Boolean_0",
+                Body.Of(t, "NativeMethodInfoPtr_IsGameSuspended_Public_Virtual_Final_New_Boolean_0",
                     (self, args) => NativeRuntime.Box(Il2CppObjectPool.Get<SuspendService>(self)._gameSuspended)),
-                Native.Body(t, "NativeMethodInfoPtr_CanSuspendGame_Private_Boolean_0", (self, args) => throw new InvalidOperationException("menu open")),
+                Body.Of(t, "NativeMethodInfoPtr_CanSuspendGame_Private_Boolean_0", (self, args) => throw new InvalidOperationException("menu open")),
             };
             try
             {
@@ -54,7 +54,7 @@ namespace Tests.P018
             }
             finally
             {
-                bodies.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+                bodies.ForEach(m => m.Dispose());
             }
         }
 
@@ -63,12 +63,12 @@ namespace Tests.P018
         {
             var t = typeof(ISuspendService);
             var handlers = new List<IntPtr>();
-            var add = Native.Body(t, "NativeMethodInfoPtr_add_OnFocusLostEvent_Public_Abstract_Virtual_New_add_Void_Action_0",
+            var add = Body.Of(t, "NativeMethodInfoPtr_add_OnFocusLostEvent_Public_Abstract_Virtual_New_add_Void_Action_0",
                 (self, args) => { handlers.Add((IntPtr)args[0]); return IntPtr.Zero; });
-            var suspended = Native.Body(t, "NativeMethodInfoPtr_IsGameSuspended_Public_Abstract_Virtual_New_Boolean_0", (self, args) => NativeRuntime.Box(true));
+            var suspended = Body.Of(t, "NativeMethodInfoPtr_IsGameSuspended_Public_Abstract_Virtual_New_Boolean_0", (self, args) => NativeRuntime.Box(true));
             try
             {
-                var service = new ISuspendService(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SuspendService>.NativeClassPtr));
+                var service = new ISuspendService(Body.New<SuspendService>());
                 Il2CppSystem.Action handler = (Action)(() => { });
                 service.add_OnFocusLostEvent(handler);
                 service.add_OnFocusLostEvent(null);
@@ -77,8 +77,8 @@ namespace Tests.P018
             }
             finally
             {
-                NativeRuntime.SetMethodBody(add, null);
-                NativeRuntime.SetMethodBody(suspended, null);
+                add.Dispose();
+                suspended.Dispose();
             }
         }
 
@@ -102,8 +102,8 @@ namespace Tests.P018
         [Fact]
         public void TheStaticBlobsCopyTheWholeNativeBlock()
         {
-            Tests.P002.Blob.RoundTrip(typeof(SuspendService), "BF8E93587C151F752C7331DE7AEDA543AD2C194FFD0B4B6CCB5D55D32F9DF660", 327);
-            Tests.P002.Blob.RoundTrip(typeof(SuspendService), "E144100106C46690371A44CFFCC641D3A587B8612E70635EC803C6B9F852B2E5", 392);
+            Blob.RoundTrip(typeof(SuspendService), "BF8E93587C151F752C7331DE7AEDA543AD2C194FFD0B4B6CCB5D55D32F9DF660", 327);
+            Blob.RoundTrip(typeof(SuspendService), "E144100106C46690371A44CFFCC641D3A587B8612E70635EC803C6B9F852B2E5", 392);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Pellatia;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.P019
@@ -12,11 +13,11 @@ namespace Tests.P019
         {
             var registerer = new BaseServicesRegisterer();
             var calls = "";
-            var m1 = Native.Body(typeof(BaseServicesRegisterer), "NativeMethodInfoPtr_RegisterServices_Public_Void_0",
+            var m1 = Body.Of(typeof(BaseServicesRegisterer), "NativeMethodInfoPtr_RegisterServices_Public_Void_0",
                 (self, args) => { calls += self == registerer.Pointer ? "services;" : "other;"; return IntPtr.Zero; });
-            var m2 = Native.Body(typeof(BaseServicesRegisterer), "NativeMethodInfoPtr_RegisterServicesInternal_Protected_Abstract_Virtual_New_Void_0",
+            var m2 = Body.Of(typeof(BaseServicesRegisterer), "NativeMethodInfoPtr_RegisterServicesInternal_Protected_Abstract_Virtual_New_Void_0",
                 (self, args) => { calls += "internal;"; return IntPtr.Zero; });
-            var m3 = Native.Body(typeof(BaseServicesRegisterer), "NativeMethodInfoPtr_RegisterTeam17ServicesFromGameobject_Private_Void_0",
+            var m3 = Body.Of(typeof(BaseServicesRegisterer), "NativeMethodInfoPtr_RegisterTeam17ServicesFromGameobject_Private_Void_0",
                 (self, args) => throw new InvalidOperationException("no game object"));
             try
             {
@@ -28,9 +29,9 @@ namespace Tests.P019
             }
             finally
             {
-                NativeRuntime.SetMethodBody(m1, null);
-                NativeRuntime.SetMethodBody(m2, null);
-                NativeRuntime.SetMethodBody(m3, null);
+                m1.Dispose();
+                m2.Dispose();
+                m3.Dispose();
             }
         }
 
@@ -45,7 +46,7 @@ namespace Tests.P019
             var data = (Il2CppSystem.ValueType)Activator.CreateInstance(dataType);
             dataType.GetProperty("TotalTypes").SetValue(data, 4);
             dataType.GetProperty("IsEditorOnly").SetValue(data, true);
-            var m = Native.Body(outer, "NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0", (self, args) => data.Pointer);
+            var m = Body.Of(outer, "NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0", (self, args) => data.Pointer);
             try
             {
                 var got = (Il2CppSystem.ValueType)outer.GetMethod("Get").Invoke(null, null);
@@ -56,7 +57,7 @@ namespace Tests.P019
             }
             finally
             {
-                NativeRuntime.SetMethodBody(m, null);
+                m.Dispose();
             }
         }
     }

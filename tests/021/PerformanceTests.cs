@@ -4,7 +4,7 @@ using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Pellatia.Tools.Performance;
-using Tests.P019;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.P021
@@ -21,19 +21,19 @@ namespace Tests.P021
 
         static IEnumerable<float> Metrics(IntPtr self) => Il2CppObjectPool.Get<PerformanceStatisticsCollection>(self)._metrics;
 
-        static List<IntPtr> StatisticsBodies()
+        static List<Body> StatisticsBodies()
         {
             var t = typeof(PerformanceStatisticsCollection);
-            return new List<IntPtr>
+            return new List<Body>
             {
-                Native.Body(t, "NativeMethodInfoPtr__ctor_Public_Void_List_1_Single_0", (self, args) =>
+                Body.Of(t, "NativeMethodInfoPtr__ctor_Public_Void_List_1_Single_0", (self, args) =>
                 {
                     Il2CppObjectPool.Get<PerformanceStatisticsCollection>(self)._metrics = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>((IntPtr)args[0]);
                     return IntPtr.Zero;
                 }),
-                Native.Body(t, "NativeMethodInfoPtr_Min_Public_Single_0", (self, args) => NativeRuntime.Box(Metrics(self).DefaultIfEmpty(PerformanceStatisticsCollection.InvalidValue).Min())),
-                Native.Body(t, "NativeMethodInfoPtr_Max_Public_Single_0", (self, args) => NativeRuntime.Box(Metrics(self).DefaultIfEmpty(PerformanceStatisticsCollection.InvalidValue).Max())),
-                Native.Body(t, "NativeMethodInfoPtr_Average_Public_Single_0", (self, args) => NativeRuntime.Box(Metrics(self).DefaultIfEmpty(PerformanceStatisticsCollection.InvalidValue).Average())),
+                Body.Of(t, "NativeMethodInfoPtr_Min_Public_Single_0", (self, args) => NativeRuntime.Box(Metrics(self).DefaultIfEmpty(PerformanceStatisticsCollection.InvalidValue).Min())),
+                Body.Of(t, "NativeMethodInfoPtr_Max_Public_Single_0", (self, args) => NativeRuntime.Box(Metrics(self).DefaultIfEmpty(PerformanceStatisticsCollection.InvalidValue).Max())),
+                Body.Of(t, "NativeMethodInfoPtr_Average_Public_Single_0", (self, args) => NativeRuntime.Box(Metrics(self).DefaultIfEmpty(PerformanceStatisticsCollection.InvalidValue).Average())),
             };
         }
 
@@ -54,7 +54,7 @@ namespace Tests.P021
             }
             finally
             {
-                bodies.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+                bodies.ForEach(m => m.Dispose());
             }
         }
 
@@ -63,13 +63,13 @@ namespace Tests.P021
         {
             var bodies = StatisticsBodies();
             var nameField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PerformanceCaptureSummarySerializer.CaptureStats>.NativeClassPtr, "CaptureName");
-            bodies.Add(Native.Body(typeof(PerformanceCaptureSummarySerializer.CaptureStats), "NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) =>
+            bodies.Add(Body.Of(typeof(PerformanceCaptureSummarySerializer.CaptureStats), "NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) =>
             {
                 // A value-type constructor gets the unboxed data.
                 *(IntPtr*)((byte*)self - NativeRuntime.ObjectHeaderSize + IL2CPP.il2cpp_field_get_offset(nameField)) = (IntPtr)args[0];
                 return IntPtr.Zero;
             }));
-            bodies.Add(Native.Body(typeof(PerformanceCaptureSummarySerializer), "NativeMethodInfoPtr_Serialize_Public_Static_String_String_PerformanceCapture_0", (self, args) =>
+            bodies.Add(Body.Of(typeof(PerformanceCaptureSummarySerializer), "NativeMethodInfoPtr_Serialize_Public_Static_String_String_PerformanceCapture_0", (self, args) =>
             {
                 var capture = Il2CppObjectPool.Get<PerformanceCapture>((IntPtr)args[1]);
                 var stats = new PerformanceCaptureSummarySerializer.CaptureStats(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]))
@@ -87,7 +87,7 @@ namespace Tests.P021
             }
             finally
             {
-                bodies.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+                bodies.ForEach(m => m.Dispose());
             }
         }
 
@@ -95,24 +95,24 @@ namespace Tests.P021
         public void TheCaptureServiceAndItsComponentForwardTheirLifecycleToTheGame()
         {
             var calls = new List<string>();
-            var bodies = new List<IntPtr>
+            var bodies = new List<Body>
             {
-                Native.Body(typeof(PerformanceCaptureService), "NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0", (self, args) =>
+                Body.Of(typeof(PerformanceCaptureService), "NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0", (self, args) =>
                 {
-                    Il2CppObjectPool.Get<PerformanceCaptureService>(self)._capture = new CaptureTask(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CaptureTask>.NativeClassPtr));
+                    Il2CppObjectPool.Get<PerformanceCaptureService>(self)._capture = new CaptureTask(Body.New<CaptureTask>());
                     return IntPtr.Zero;
                 }),
-                Native.Body(typeof(PerformanceCaptureService), "NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0",
+                Body.Of(typeof(PerformanceCaptureService), "NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0",
                     (self, args) => { Il2CppObjectPool.Get<PerformanceCaptureService>(self)._capture = null; return IntPtr.Zero; }),
-                Native.Body(typeof(PerformanceCaptureServiceMonoBehaviour), "NativeMethodInfoPtr_Awake_Private_Void_0", (self, args) =>
+                Body.Of(typeof(PerformanceCaptureServiceMonoBehaviour), "NativeMethodInfoPtr_Awake_Private_Void_0", (self, args) =>
                 {
                     var service = new PerformanceCaptureService();
                     Il2CppObjectPool.Get<PerformanceCaptureServiceMonoBehaviour>(self)._performanceCaptureService = service;
                     service.OnStartUp();
                     return IntPtr.Zero;
                 }),
-                Native.Body(typeof(PerformanceCaptureServiceMonoBehaviour), "NativeMethodInfoPtr_Update_Private_Void_0", (self, args) => { calls.Add("update"); return IntPtr.Zero; }),
-                Native.Body(typeof(PerformanceCaptureServiceMonoBehaviour), "NativeMethodInfoPtr_OnDestroy_Private_Void_0",
+                Body.Of(typeof(PerformanceCaptureServiceMonoBehaviour), "NativeMethodInfoPtr_Update_Private_Void_0", (self, args) => { calls.Add("update"); return IntPtr.Zero; }),
+                Body.Of(typeof(PerformanceCaptureServiceMonoBehaviour), "NativeMethodInfoPtr_OnDestroy_Private_Void_0",
                     (self, args) => { Il2CppObjectPool.Get<PerformanceCaptureServiceMonoBehaviour>(self)._performanceCaptureService.OnCleanUp(); return IntPtr.Zero; }),
             };
             try
@@ -128,7 +128,7 @@ namespace Tests.P021
             }
             finally
             {
-                bodies.ForEach(m => NativeRuntime.SetMethodBody(m, null));
+                bodies.ForEach(m => m.Dispose());
             }
         }
 
@@ -144,7 +144,7 @@ namespace Tests.P021
             };
             var state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PerformanceCaptureService._PerformCaptureAsync_d__1>.NativeClassPtr, "<>1__state");
             // The game's MoveNext works on the unboxed struct data.
-            var step = Native.Body(typeof(PerformanceCaptureService._PerformCaptureAsync_d__1), "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0",
+            var step = Body.Of(typeof(PerformanceCaptureService._PerformCaptureAsync_d__1), "NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0",
                 (self, args) => { *(int*)((byte*)self - NativeRuntime.ObjectHeaderSize + IL2CPP.il2cpp_field_get_offset(state)) += 1; return IntPtr.Zero; });
             try
             {
@@ -152,7 +152,7 @@ namespace Tests.P021
             }
             finally
             {
-                NativeRuntime.SetMethodBody(step, null);
+                step.Dispose();
             }
             Assert.Equal(0, machine.__1__state);
             Assert.Same(service, machine.__4__this);
@@ -163,8 +163,8 @@ namespace Tests.P021
         [Fact]
         public void TheStaticBlobsCopyTheWholeNativeBlock()
         {
-            Tests.P002.Blob.RoundTrip(typeof(PerformanceCapture), "_03E25E52AE59F13CF75FC0A3987FC0F0BD9D412D52966CAE3F380B79C3CDCAD9", 472);
-            Tests.P002.Blob.RoundTrip(typeof(PerformanceCapture), "_4399574EB86DF0C61E3F92EA925377E9BA7DD5101892538C9FE650B6E000BC2A", 765);
+            Blob.RoundTrip(typeof(PerformanceCapture), "_03E25E52AE59F13CF75FC0A3987FC0F0BD9D412D52966CAE3F380B79C3CDCAD9", 472);
+            Blob.RoundTrip(typeof(PerformanceCapture), "_4399574EB86DF0C61E3F92EA925377E9BA7DD5101892538C9FE650B6E000BC2A", 765);
         }
     }
 }

@@ -14,16 +14,6 @@ namespace Tests.P022
             public override string text { get => throw new InvalidOperationException("unreadable"); set { } }
         }
 
-        static DialogueLine Line(string subtitles, string raw = null, string speaker = null)
-        {
-            var line = Host.New<DialogueLine>();
-            line.Subtitles = subtitles;
-            line.RawString = raw;
-            if (speaker != null)
-                line.SpeakerSettings = Host.Speaker(speaker);
-            return line;
-        }
-
         static SubtitlesEventData Subtitle(string text, string speaker = null, bool enable = true)
         {
             var data = Host.New<SubtitlesEventData>();
@@ -41,15 +31,15 @@ namespace Tests.P022
             var panel = host.Game<DialoguePanel>();
             var subtitles = host.Game<SubtitlesDisplay>();
             host.Clear();
-            panel.ShowLine(Line("<i>Dialogue test</i>  one", speaker: "Mara"), 0, false);
+            panel.ShowLine(Host.Line("<i>Dialogue test</i>  one", speaker: "Mara"), 0, false);
             subtitles.SubtitlesEvent(Subtitle("Dialogue test one", "Mara"));
             subtitles.SubtitlesEvent(Subtitle("Dialogue test two"));
             subtitles.SubtitlesEvent(Subtitle("Dialogue test hidden", enable: false));
-            panel.ShowLine(Line(" ", "Dialogue test raw", " "), 0, true);
-            panel.ShowLine(Line("", ""), 0, false);
+            panel.ShowLine(Host.Line(" ", "Dialogue test raw", " "), 0, true);
+            panel.ShowLine(Host.Line("", ""), 0, false);
             panel.ShowLine(null, 0, false);
             subtitles.SubtitlesEvent(null);
-            panel.ShowLine(Line("Dialogue test two", speaker: "Osric"), 0, false);
+            panel.ShowLine(Host.Line("Dialogue test two", speaker: "Osric"), 0, false);
             Assert.Equal(new[] { "Mara: Dialogue test one", "Dialogue test two", "Dialogue test raw", "Osric: Dialogue test two" }, host.Spoken);
         }
 

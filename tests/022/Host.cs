@@ -144,6 +144,16 @@ namespace Tests.P022
             return s;
         }
 
+        public static DialogueLine Line(string subtitles, string raw = null, string speaker = null)
+        {
+            var line = New<DialogueLine>();
+            line.Subtitles = subtitles;
+            line.RawString = raw;
+            if (speaker != null)
+                line.SpeakerSettings = Speaker(speaker);
+            return line;
+        }
+
         public T Game<T>() where T : Component
         {
             var go = EngineHost.Roots.FirstOrDefault(g => g.name == "Game") ?? new GameObject("Game");

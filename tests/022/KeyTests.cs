@@ -25,7 +25,7 @@ namespace Tests.P022
         public void F1_repeats_the_last_thing_said()
         {
             using var host = new Host();
-            host.Game<DialoguePanel>().ShowLine(NewLine("Repeat me, F1 test"), 0, false);
+            host.Game<DialoguePanel>().ShowLine(Host.Line("Repeat me, F1 test"), 0, false);
             host.Text("Other", 500, 500, "Ignored");
             Assert.Equal(new[] { "Repeat me, F1 test" }, host.Say(k => k.f1Key));
             Assert.Equal(new[] { "Repeat me, F1 test" }, host.Say(k => k.f1Key));
@@ -56,15 +56,6 @@ namespace Tests.P022
             host.Clear();
             host.Frame(0.1f);
             Assert.Equal(new[] { "Interact: Read (Sign)" }, host.Spoken);
-        }
-
-        internal static DialogueLine NewLine(string text, string speaker = null)
-        {
-            var line = Host.New<DialogueLine>();
-            line.Subtitles = text;
-            if (speaker != null)
-                line.SpeakerSettings = Host.Speaker(speaker);
-            return line;
         }
     }
 }

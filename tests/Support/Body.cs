@@ -27,6 +27,10 @@ namespace Tests.Support
         public static Body Of<T>(string handleField, NativeRuntime.MethodBody body)
             => new Body(Handle<T>(handleField), body);
 
+        /// <summary>The same, for a proxy named by its Type (a closed generic or nested class found by reflection).</summary>
+        public static Body Of(Type proxy, string handleField, NativeRuntime.MethodBody body)
+            => new Body(Native.Handle(proxy, handleField), body);
+
         public static IntPtr Handle<T>(string staticField) => Native.Handle(typeof(T), staticField);
 
         public void Dispose() => NativeRuntime.SetMethodBody(method, null);

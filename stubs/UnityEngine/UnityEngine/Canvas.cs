@@ -11,7 +11,5 @@ namespace UnityEngine
 
         /// <summary>Higher orders are drawn on top.</summary>
         public int sortingOrder { get; set; }
-
-        public Camera worldCamera { get; set; }
     }
 }

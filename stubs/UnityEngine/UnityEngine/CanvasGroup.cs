@@ -1,4 +1,4 @@
-// Stand-in for Unity's CanvasGroup (UI module): fades and blocks a UI subtree.
+// Stand-in for Unity's CanvasGroup (UI module): fades a UI subtree.
 using System;
 
 namespace UnityEngine
@@ -8,9 +8,5 @@ namespace UnityEngine
         public CanvasGroup(IntPtr pointer) : base(pointer) { }
 
         public float alpha { get; set; } = 1f;
-
-        public bool interactable { get; set; } = true;
-
-        public bool blocksRaycasts { get; set; } = true;
     }
 }

@@ -15,17 +15,7 @@ namespace UnityEngine
 
         public Transform transform => owner?.transform;
 
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
-
-        public bool CompareTag(string tag) => gameObject.CompareTag(tag);
-
         public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
-
-        public Il2CppArrayBase<T> GetComponents<T>() where T : Component => gameObject.GetComponents<T>();
-
-        public T GetComponentInParent<T>(bool includeInactive = false) where T : Component => gameObject.GetComponentInParent<T>(includeInactive);
-
-        public T GetComponentInChildren<T>(bool includeInactive = false) where T : Component => gameObject.GetComponentInChildren<T>(includeInactive);
 
         public Il2CppArrayBase<T> GetComponentsInChildren<T>(bool includeInactive = false) where T : Component => gameObject.GetComponentsInChildren<T>(includeInactive);
     }

@@ -13,15 +13,14 @@ namespace UnityEngine
 {
     /// <summary>
     /// What the engine does between the game's calls: it keeps every live object, makes components, sends MonoBehaviours
-    /// the messages they define (Awake and OnEnable when they come alive, Start before their first Update, then FixedUpdate,
-    /// Update, LateUpdate and OnGUI each frame) and advances Time. The host (the example or a test) calls Reset and Frame.
+    /// the messages they define (Awake and OnEnable when they come alive, Start before their first Update, then Update and
+    /// OnGUI each frame) and advances Time. The host (the example or a test) calls Reset and Frame.
     /// </summary>
     public static class EngineHost
     {
         static readonly List<Object> objects = new List<Object>();
         static readonly List<GameObject> roots = new List<GameObject>();
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
-        static float fixedTime;
 
         /// <summary>A fresh scene: every object destroyed, a keyboard and a mouse attached, default screen, time scale 1.</summary>
         public static void Reset()
@@ -38,14 +37,12 @@ namespace UnityEngine
             EventSystem.current = null;
         }
 
-        /// <summary>Runs one frame of deltaTime unscaled seconds: Start, FixedUpdate, Update, LateUpdate, OnGUI.</summary>
+        /// <summary>Runs one frame of deltaTime unscaled seconds: Start, Update, OnGUI.</summary>
         public static void Frame(float deltaTime = 1f / 60f)
         {
             Time.frameCount++;
             Time.unscaledDeltaTime = deltaTime;
-            Time.unscaledTime += deltaTime;
             Time.deltaTime = deltaTime * Time.timeScale;
-            Time.time += Time.deltaTime;
             Time.smoothDeltaTime += (Time.deltaTime - Time.smoothDeltaTime) * 0.2f;
 
             var scripts = objects.OfType<MonoBehaviour>().ToList();
@@ -55,15 +52,7 @@ namespace UnityEngine
                     mb.started = true;
                     Send(mb, "Start");
                 }
-            // FixedUpdate runs once per fixed step of scaled time that has passed.
-            fixedTime += Time.deltaTime;
-            while (Time.fixedDeltaTime > 0f && fixedTime >= Time.fixedDeltaTime)
-            {
-                fixedTime -= Time.fixedDeltaTime;
-                SendAll(scripts, "FixedUpdate");
-            }
             SendAll(scripts, "Update");
-            SendAll(scripts, "LateUpdate");
             SendAll(scripts, "OnGUI");
         }
 

@@ -10,10 +10,6 @@ namespace UnityEngine
 
         static GUISkin current;
 
-        public static GUISkin skin
-        {
-            get => current ??= new GUISkin(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GUISkin>.NativeClassPtr));
-            set => current = value;
-        }
+        public static GUISkin skin => current ??= new GUISkin(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GUISkin>.NativeClassPtr));
     }
 }

@@ -11,8 +11,6 @@ namespace UnityEngine
     {
         public GameObject(IntPtr pointer) : base(pointer) { }
 
-        public GameObject() : this("New Game Object") { }
-
         /// <summary>A new active root GameObject in the scene, with a Transform.</summary>
         public GameObject(string name) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
@@ -28,8 +26,6 @@ namespace UnityEngine
 
         public Transform transform { get; internal set; }
 
-        public bool activeSelf => _activeSelf;
-
         /// <summary>Active itself and every ancestor active.</summary>
         public bool activeInHierarchy => !destroyed && _activeSelf && (transform == null || transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -42,13 +38,9 @@ namespace UnityEngine
 
         public string tag { get; set; } = "Untagged";
 
-        public bool CompareTag(string tag) => this.tag == tag;
-
         public T AddComponent<T>() where T : Component => EngineHost.AddComponent<T>(this);
 
         public T GetComponent<T>() where T : Component => components.OfType<T>().FirstOrDefault();
-
-        public Il2CppArrayBase<T> GetComponents<T>() where T : Component => EngineHost.Array(components.OfType<T>());
 
         /// <summary>On this object or the nearest ancestor; only active objects unless includeInactive.</summary>
         public T GetComponentInParent<T>(bool includeInactive = false) where T : Component

@@ -1,15 +1,12 @@
 // Stand-in for Unity's UnityEngine.Object (engine core module).
 using System;
 using System.Linq;
-using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
         public Object(IntPtr pointer) : base(pointer) { }
-
-        public Object() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
 
         // Set once the engine has destroyed the object; a destroyed object then equals null, as in Unity.
         internal bool destroyed;
@@ -27,8 +24,6 @@ namespace UnityEngine
         }
 
         public static void Destroy(Object obj) => EngineHost.Destroy(obj);
-
-        public static void DestroyImmediate(Object obj) => EngineHost.Destroy(obj);
 
         /// <summary>No scene is ever unloaded here, so every object already outlives scene loads.</summary>
         public static void DontDestroyOnLoad(Object target) { }

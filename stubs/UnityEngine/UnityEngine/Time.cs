@@ -16,13 +16,7 @@ namespace UnityEngine
         /// <summary>deltaTime smoothed over recent frames.</summary>
         public static float smoothDeltaTime { get; internal set; }
 
-        public static float time { get; internal set; }
-
-        public static float unscaledTime { get; internal set; }
-
         public static float timeScale { get; set; } = 1f;
-
-        public static float fixedDeltaTime { get; set; } = 0.02f;
 
         /// <summary>Frames run so far; the frame being run during Update.</summary>
         public static int frameCount { get; internal set; }

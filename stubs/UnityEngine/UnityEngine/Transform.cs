@@ -12,13 +12,7 @@ namespace UnityEngine
         // Children in sibling order.
         internal readonly List<Transform> children = new List<Transform>();
 
-        public Transform parent
-        {
-            get => parentTransform;
-            set => SetParent(value, true);
-        }
-
-        public void SetParent(Transform parent) => SetParent(parent, true);
+        public Transform parent => parentTransform;
 
         /// <summary>Moves this transform under another (null: to the scene root), as the last sibling.</summary>
         public void SetParent(Transform parent, bool worldPositionStays)

@@ -5,11 +5,5 @@ namespace Unity.Mathematics
     {
         public float x;
         public float y;
-
-        public float2(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-        }
     }
 }

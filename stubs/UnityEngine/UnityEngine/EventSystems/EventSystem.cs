@@ -29,9 +29,8 @@ namespace UnityEngine.EventSystems
         public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 
         /// <summary>
-        /// Every UI Graphic under the pointer that can take a raycast (active, enabled, raycastTarget, on an enabled canvas,
-        /// not under a CanvasGroup that blocks no raycasts), topmost first: higher canvas sorting order first, then later in
-        /// drawing order first.
+        /// Every UI Graphic under the pointer that can take a raycast (active, enabled, on an enabled canvas), topmost first:
+        /// higher canvas sorting order first, then later in drawing order first.
         /// </summary>
         public void RaycastAll(PointerEventData eventData, Il2CppSystem.Collections.Generic.List<RaycastResult> raycastResults)
         {
@@ -40,31 +39,17 @@ namespace UnityEngine.EventSystems
             var hits = new List<(Graphic graphic, int sorting, int draw)>();
             foreach (var graphic in EngineHost.Active<Graphic>())
             {
-                if (!graphic.enabled || !graphic.raycastTarget)
+                if (!graphic.enabled)
                     continue;
                 Canvas canvas = graphic.canvas;
                 if (canvas == null || !canvas.isActiveAndEnabled)
-                    continue;
-                if (!ReceivesRaycasts(graphic.transform))
                     continue;
                 if (!graphic.ScreenRect().Contains(eventData.position))
                     continue;
                 hits.Add((graphic, canvas.sortingOrder, order.TryGetValue(graphic.gameObject, out var d) ? d : 0));
             }
-            int index = 0;
             foreach (var hit in hits.OrderByDescending(h => h.sorting).ThenByDescending(h => h.draw))
-                raycastResults.Add(new RaycastResult { gameObject = hit.graphic.gameObject, index = index++, screenPosition = eventData.position });
-        }
-
-        private static bool ReceivesRaycasts(Transform t)
-        {
-            for (; t != null; t = t.parent)
-            {
-                CanvasGroup group = t.GetComponent<CanvasGroup>();
-                if (group != null && group.enabled && !group.blocksRaycasts)
-                    return false;
-            }
-            return true;
+                raycastResults.Add(new RaycastResult { gameObject = hit.graphic.gameObject });
         }
     }
 }

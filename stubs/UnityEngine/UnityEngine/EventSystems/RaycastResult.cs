@@ -4,10 +4,5 @@ namespace UnityEngine.EventSystems
     public struct RaycastResult
     {
         public GameObject gameObject;
-
-        /// <summary>Place in the hit list, topmost first.</summary>
-        public int index;
-
-        public Vector2 screenPosition;
     }
 }

@@ -10,8 +10,6 @@ namespace UnityEngine.UI
 
         public Color color { get; set; } = Color.white;
 
-        public bool raycastTarget { get; set; } = true;
-
         /// <summary>The nearest Canvas on this object or an ancestor.</summary>
         public Canvas canvas
         {
@@ -29,14 +27,14 @@ namespace UnityEngine.UI
 
         public RectTransform rectTransform => transform?.TryCast<RectTransform>();
 
-        /// <summary>The rectangle on screen in pixels: the rect around the position, projected through the canvas's camera when it has one.</summary>
+        /// <summary>The rectangle on screen in pixels: the rect around the position, projected through the main camera unless the canvas is an overlay.</summary>
         internal Rect ScreenRect()
         {
             Vector3 at = transform.position;
             Canvas c = canvas;
             if (c != null && c.renderMode != RenderMode.ScreenSpaceOverlay)
             {
-                Camera cam = c.worldCamera != null ? c.worldCamera : Camera.main;
+                Camera cam = Camera.main;
                 if (cam != null)
                     at = cam.WorldToScreenPoint(at);
             }

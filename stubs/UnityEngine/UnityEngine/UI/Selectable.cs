@@ -7,7 +7,5 @@ namespace UnityEngine.UI
     public class Selectable : UIBehaviour
     {
         public Selectable(IntPtr pointer) : base(pointer) { }
-
-        public bool interactable { get; set; } = true;
     }
 }

@@ -18,8 +18,6 @@ namespace BepInEx.Unity.IL2CPP
 
         public abstract void Load();
 
-        public virtual bool Unload() => false;
-
         /// <summary>Adds a component of an injected type to the loader's manager GameObject.</summary>
         public T AddComponent<T>() where T : Il2CppObjectBase => IL2CPPChainloader.AddUnityComponent<T>();
     }

@@ -13,19 +13,11 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => items.Count;
 
-        public T this[int index]
-        {
-            get => items[index];
-            set => items[index] = value;
-        }
+        public T this[int index] => items[index];
 
         public void Add(T item) => items.Add(item);
 
         public void Clear() => items.Clear();
-
-        public bool Remove(T item) => items.Remove(item);
-
-        public bool Contains(T item) => items.Contains(item);
 
         public global::System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
