@@ -99,6 +99,23 @@ namespace Tests.P013
         }
 
         [Fact]
+        public void SwingEasesTowardTheTargetFromItsAnchorWhereverItHasMoved()
+        {
+            var target = new GameObject("target").transform;
+            target.position = new Vector3(10f, 0f, 0f);
+            var still = Add<InterferencesSwing>();
+            var moved = Add<InterferencesSwing>();
+            still.lookAt = moved.lookAt = target;
+            still.swingStrength = moved.swingStrength = new Vector3(1f, 1f, 1f);
+            moved.transform.position = new Vector3(5f, 0f, 0f);
+
+            EngineHost.Frame(0.1f);
+
+            Assert.True(still.transform.position.x > 0f);
+            Assert.Equal(still.transform.position.x, moved.transform.position.x, 5);
+        }
+
+        [Fact]
         public void SwingMovesOnlyAlongAxesWithStrength()
         {
             var swing = Add<InterferencesSwing>(new Vector3(10f, 10f, 10f));

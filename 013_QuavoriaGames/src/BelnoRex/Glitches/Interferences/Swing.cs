@@ -51,7 +51,7 @@ namespace BelnoRex.Glitches.Interferences
             Vector3 vector = result;
             // With no lookAt the target is the world origin, so the object still drifts relative
             // to it.
-            Vector3 b = vector - base.transform.position;
+            Vector3 b = vector - originalPosition;
             Vector3 vector2 = Vector3.SmoothDamp(originalPosition, originalPosition + lookAtOffset + b, ref swingVelocity, 1.0f, Mathf.Infinity, Time.smoothDeltaTime);
             // Reaches full blend after about one second of smoothed time; Reset sets it back to 0.
             progress = Mathf.Clamp01(progress + Time.smoothDeltaTime);
