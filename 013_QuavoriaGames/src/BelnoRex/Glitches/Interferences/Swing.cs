@@ -37,29 +37,27 @@ namespace BelnoRex.Glitches.Interferences
 
         public void Update()
         {
-            Vector3 result;
+            Vector3 target;
             if (lookAt == null)
             {
-                result = Vector3.zero;
+                target = Vector3.zero;
             }
             else
             {
-                Vector3 position = lookAt.position;
-                result = position;
+                target = lookAt.position;
             }
 
-            Vector3 vector = result;
             // With no lookAt the target is the world origin, so the object still drifts relative
             // to it.
-            Vector3 b = vector - originalPosition;
-            Vector3 vector2 = Vector3.SmoothDamp(originalPosition, originalPosition + lookAtOffset + b, ref swingVelocity, 1.0f, Mathf.Infinity, Time.smoothDeltaTime);
+            Vector3 toTarget = target - originalPosition;
+            Vector3 eased = Vector3.SmoothDamp(originalPosition, originalPosition + lookAtOffset + toTarget, ref swingVelocity, 1.0f, Mathf.Infinity, Time.smoothDeltaTime);
             // Reaches full blend after about one second of smoothed time; Reset sets it back to 0.
             progress = Mathf.Clamp01(progress + Time.smoothDeltaTime);
-            Vector3 a = Vector3.Lerp(originalPosition, vector2, progress);
+            Vector3 blended = Vector3.Lerp(originalPosition, eased, progress);
             var transform = base.transform;
-            Vector3 position2 = transform.position;
-            Vector3 a2 = a - position2;
-            transform.position = position2 + new Vector3(a2.x * swingStrength.x, a2.y * swingStrength.y, a2.z * swingStrength.z);
+            Vector3 position = transform.position;
+            Vector3 gap = blended - position;
+            transform.position = position + new Vector3(gap.x * swingStrength.x, gap.y * swingStrength.y, gap.z * swingStrength.z);
         }
     }
 }
