@@ -25,6 +25,7 @@ namespace Unity.XGamingRuntime
         /// </summary>
         public XGameSaveBlobInfo()
         {
+            interop = new Interop.XGameSaveBlobInfo();
         }
 
         /// <summary>

@@ -91,11 +91,13 @@ public unsafe class SaveTests
     }
 
     [Fact]
-    public void Blob_info_made_without_a_record_has_nothing_to_read()
+    public void Blob_info_made_without_a_record_starts_empty_and_keeps_a_name()
     {
         var info = new XGameSaveBlobInfo();
 
-        Assert.Throws<NullReferenceException>(() => info.Name);
-        Assert.Throws<NullReferenceException>(() => info.Size);
+        Assert.Null(info.Name);
+        Assert.Equal(0u, info.Size);
+        info.Name = "slot1";
+        Assert.Equal("slot1", info.Name);
     }
 }

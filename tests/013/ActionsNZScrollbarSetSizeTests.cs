@@ -189,7 +189,7 @@ namespace Tests.P013
         }
 
         [Fact]
-        public void UpdatesKeepWritingTheScrollbarFoundOnEnteringEvenWhenTheTargetChanges()
+        public void UpdatesWriteTheScrollbarOfTheCurrentTargetWhenTheTargetChanges()
         {
             var first = ScrollbarOn(owner, 0.25f);
             var other = new GameObject("Inventory list");
@@ -204,8 +204,8 @@ namespace Tests.P013
             action.value.value = 0.9f;
             action.OnUpdate();
 
-            Assert.Equal(0.9f, first.size);
-            Assert.Equal(0.5f, second.size);
+            Assert.Equal(0.6f, first.size);
+            Assert.Equal(0.9f, second.size);
             Assert.Empty(log);
         }
     }

@@ -177,7 +177,7 @@ namespace Tests.P013
         }
 
         [Fact]
-        public void DistortionsDemoCapsTheFrameRateAndStartsWithFishEye()
+        public void DistortionsDemoCapsTheFrameRateAndStartsWithItsCurrentEffect()
         {
             var calls = GameAddsEffects();
             Application.targetFrameRate = -1;
@@ -189,6 +189,12 @@ namespace Tests.P013
             Assert.Equal(1, calls[typeof(FishEye)]);
             Assert.Single(calls);
             Assert.True(demo.GetComponent<FishEye>().enabled);
+
+            var preset = Add<DistortionsDemo>();
+            preset.currentEffect = Effects.Swirl;
+            EngineHost.Frame();
+            Assert.Null(preset.GetComponent<FishEye>());
+            Assert.True(preset.GetComponent<Swirl>().enabled);
         }
 
         [Fact]

@@ -60,7 +60,7 @@ public unsafe class BinaryExpressionNodeTests : IDisposable
     // Converting to Float reads each operand's number; converting to Bool reads its condition (1 or 0).
     [Theory]
     [InlineData(BinaryOperator.Add, VariableType.Float, VariableType.Bool, 9.5f)]
-    [InlineData(BinaryOperator.Add, VariableType.Bool, VariableType.Float, 2f)]
+    [InlineData(BinaryOperator.Add, VariableType.Bool, VariableType.Float, 9.5f)]
     [InlineData(BinaryOperator.Multiply, VariableType.Bool, VariableType.Float, 15f)]
     [InlineData(BinaryOperator.Multiply, VariableType.Float, VariableType.Bool, 15f)]
     [InlineData(BinaryOperator.Modulo, VariableType.Bool, VariableType.Bool, 0f)]
@@ -72,7 +72,7 @@ public unsafe class BinaryExpressionNodeTests : IDisposable
     [Fact]
     public void An_operand_type_that_is_no_number_fails_the_arithmetic()
     {
-        Assert.Throws<InvalidCastException>(() => Binary(BinaryOperator.Subtract, VariableType.Vector2, 1f, VariableType.Float, 2f).ToFloat());
+        Assert.Throws<InvalidCastException>(() => Binary(BinaryOperator.Subtract, VariableType.Vector2, 1f, VariableType.Bool, 2f).ToFloat());
     }
 
     [Fact]

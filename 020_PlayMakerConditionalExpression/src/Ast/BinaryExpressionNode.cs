@@ -21,10 +21,9 @@ public class BinaryExpressionNode : ExpressionNode
 
 	public override float ToFloat()
 	{
-		// Additive operators only take the float path when the left side is a float;
-		// multiplicative ones check the right side instead, so 2 * 1.5 qualifies but 1.5 * 2 falls
-		// through to the later branches.
-		if (Operator.HasFlagFast(BinaryOperator.Additive) && Left.Type == VariableType.Float)
+		// Additive and multiplicative operators take the float path when the right side is a float;
+		// a float on the left is computed as a float by the last branch.
+		if (Operator.HasFlagFast(BinaryOperator.Additive) && Right.Type == VariableType.Float)
 		{
 			return Operator.ToFloat(((ExpressionNode)Left).ConvertTo(VariableType.Float), ((ExpressionNode)Right).ConvertTo(VariableType.Float));
 		}

@@ -182,9 +182,8 @@ namespace BelnoRex.Glitches.Distortions
 
 		private void Start()
 		{
-			// Only the effect is applied here; currentEffect keeps its serialized value, and
-			// ResetEffect later disables whatever that names.
-			SetEffect(Effects.FishEye);
+			// Applies the effect that currentEffect names, so ResetEffect later disables the one applied.
+			SetEffect(currentEffect);
 		}
 
 		private void OnGUI()

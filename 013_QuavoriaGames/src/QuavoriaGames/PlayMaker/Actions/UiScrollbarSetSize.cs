@@ -61,9 +61,9 @@ namespace QuavoriaGames.PlayMaker.Actions
 				base.LogWarning(ActionHelpers.GetGameObjectName(gameObject) + " has no UiScrollbarSetSize component");
 				return;
 			}
-			// Only scrollbar is written here; it is assigned in OnEnter, so the write reaches the
-			// component cached there.
-			this.scrollbar.size = value;
+			// The cache was just refreshed for the current target, so the write reaches its Scrollbar;
+			// scrollbar keeps the one found on entering for OnExit.
+			this.cachedComponent.size = value;
 		}
 
 		public override void OnExit()
