@@ -151,12 +151,15 @@ namespace Tests.P013
         }
 
         [Fact]
-        public void ATargetWithoutScrollbarOnTheFirstEntryFailsOnReadingTheSize()
+        public void ATargetWithoutScrollbarOnTheFirstEntryIsWarnedAboutAndExitsWithoutRestoring()
         {
-            var action = Action(0.6f);
+            var action = Action(0.6f, resetOnExit: true);
 
-            Assert.Throws<NullReferenceException>(() => action.OnEnter());
-            Assert.Equal(0, finished);
+            action.OnEnter();
+            action.OnExit();
+
+            Assert.Equal(new[] { "Options menu has no UiScrollbarSetSize component" }, log);
+            Assert.Equal(1, finished);
         }
 
         [Fact]

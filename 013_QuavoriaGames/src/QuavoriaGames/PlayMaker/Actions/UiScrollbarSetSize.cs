@@ -36,8 +36,12 @@ namespace QuavoriaGames.PlayMaker.Actions
 				this.scrollbar = this.cachedComponent;
 			}
 			// The size is captured after the cache is refreshed and before the new value is
-			// written, so resetOnExit restores the size as it was on entering the state.
-			this.originalValue = this.scrollbar.size;
+			// written, so resetOnExit restores the size as it was on entering the state. Without a
+			// Scrollbar there is nothing to capture, and DoSetValue gives the warning.
+			if (this.scrollbar != null)
+			{
+				this.originalValue = this.scrollbar.size;
+			}
 			this.DoSetValue();
 			// When everyFrame is false the action finishes at once, so OnUpdate never runs and the
 			// value is applied only once.
@@ -68,7 +72,7 @@ namespace QuavoriaGames.PlayMaker.Actions
 
 		public override void OnExit()
 		{
-			if (this.resetOnExit.Value)
+			if (this.resetOnExit.Value && this.scrollbar != null)
 			{
 				this.scrollbar.size = this.originalValue;
 			}
